@@ -1,0 +1,45 @@
+namespace TALBEREN_Billing_System
+{
+    internal class Account
+    {
+        public string username { get; set; }
+        public string password { get; set; }
+        public string discordid { get; set; }
+
+        static string message = Strings.StringTable.시싏();
+
+        public static void ShowMessage()
+        {
+            Guna.UI2.WinForms.Guna2MessageDialog r = new Guna.UI2.WinForms.Guna2MessageDialog()
+            {
+                Caption = Strings.StringTable.슖(),
+                Style = Guna.UI2.WinForms.MessageDialogStyle.Dark,
+                Icon = Guna.UI2.WinForms.MessageDialogIcon.Error,
+                Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK,
+            };
+            r.Show(message);
+        }
+        public static bool Verify(Account entered, Account stored)
+        {
+            if (entered == null | stored == null)
+            {
+                message = Strings.StringTable.시싏();
+                return false;
+            }
+
+            if (entered.username != stored.username)
+            {
+                message = Strings.StringTable.시싏();
+                return false;
+            }
+
+            if (entered.password != stored.password)
+            {
+                message = Strings.StringTable.시시();
+                return false;
+            }
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,320 @@
+using FireSharp;
+using FireSharp.Config;
+using FireSharp.Response;
+using FireSharp.Interfaces;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using RestSharp;
+using System.Net.NetworkInformation;
+using System.Net;
+using Strings;
+
+namespace 싏
+{
+    public partial class BillingForm : Form
+    {
+        /// <summary>
+        /// Prices stay zero until a vehicle is picked; the repair combo boxes start disabled, so a
+        /// total cannot use another vehicle's prices before VehicleComboBox_SelectedIndexChanged
+        /// fills them.
+        /// </summary>
+        int engine1Price = 0, engine2Price = 0, engine3Price = 0, engine4Price = 0, engine5Price = 0;
+        int body1Price = 0, body2Price = 0, body3Price = 0, body4Price = 0, body5Price = 0;
+        int doorPrice, windowPrice, tyrePrice;
+        int total = 0;
+        readonly string webhookUrl, namesApiUrl, messageFooter;
+        AutoCompleteStringCollection customerNames = new AutoCompleteStringCollection();
+        readonly IFirebaseConfig firebaseConfig = new FirebaseConfig
+        {
+            AuthSecret = StringTable.싏(),
+            BasePath = StringTable.시()
+        };
+        IFirebaseClient firebaseClient;
+        /// <summary>
+        /// The three URLs and the footer are stored before InitializeComponent, because
+        /// BillingForm_Load reads namesApiUrl and submitting reads webhookUrl and messageFooter.
+        /// </summary>
+        public BillingForm(string webhook,string footer,string namesApi)
+        {
+            webhookUrl = webhook;
+            messageFooter = footer;
+            namesApiUrl = namesApi;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Only each entry's Name is listed, in dictionary enumeration order; the key is not kept,
+        /// and later lookups go by the displayed name.
+        /// </summary>
+        public void LoadVehicles(Dictionary<string, 슓> n)
+        {
+            foreach (var zx in n)
+            {
+                vehicleComboBox.Items.Add(zx.Value.Name);
+            }
+        }
+		private void BillingForm_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                firebaseClient = new FirebaseClient(firebaseConfig);
+                FirebaseResponse r = firebaseClient.Get(StringTable.싟());
+                Dictionary<string, 슓> d = JsonConvert.DeserializeObject<Dictionary<string, 슓>>(r.Body);
+                 LoadVehicles(d);
+                // This inner try keeps a failing name lookup from skipping the default selections
+                // below, so the vehicle list still works without suggestions.
+                try
+                {
+                    RestClient c = new RestClient();
+                    RestRequest f = new RestRequest(namesApiUrl,Method.Get)
+                    {
+                        Method = Method.Get
+                    };
+                    RestResponse u = c.Execute(f);
+                     LoadAutoComplete(u);
+                }
+                catch (Exception ex)
+                {
+                    messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
+                    messageDialog.Show(Convert.ToString(ex));
+                }
+                // These defaults run only if the database load succeeded; if it throws, the combo
+                // boxes keep no selection and stay disabled.
+                engineComboBox.SelectedIndex = 0;
+                bodyComboBox.SelectedIndex = 0;
+                doorsComboBox.SelectedIndex = 0;
+                windowsComboBox.SelectedIndex = 0;
+                tyresComboBox.SelectedIndex = 0;
+            }
+            catch(Exception ex)
+            {
+                messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
+                messageDialog.Show(Convert.ToString(ex));
+            }
+        }
+        public bool IsInternetAvailable()
+        {
+            try
+            {
+                using (var client = new WebClient())
+                {
+                    // Opening the stream is enough to count as online; any exception, including
+                    // DNS or timeout, returns false instead of propagating.
+                    using (client.OpenRead(StringTable.슩()))
+                    {
+                        return true;
+                    }
+                }
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+		private void LoadAutoComplete(RestResponse n)
+        {
+            try
+            {
+                // Names are read from three arrays under one parent token; a missing key or
+                // malformed body falls to the catch, and names added before the failure stay in
+                // the collection.
+                JToken df = JToken.Parse(n.Content)[StringTable.슣()];
+                foreach (var msg in df[StringTable.슜()])
+                {
+                    customerNames.Add(msg[StringTable.쌃()].ToString());
+                }
+                foreach (var msg in df[StringTable.슠()])
+                {
+                    customerNames.Add(msg[StringTable.쌃()].ToString());
+                }
+                foreach (var msg in df[StringTable.슞()])
+                {
+                    customerNames.Add(msg[StringTable.쌃()].ToString());
+                }
+                // The source is attached after filling, so suggestions appear only once every
+                // array has been read.
+                customerNameTextBox.AutoCompleteCustomSource = customerNames;
+            }
+            catch
+            {
+                messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
+                messageDialog.Show(StringTable.싢());
+            }
+        }
+        private void VehicleComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                FirebaseResponse r = firebaseClient.Get(StringTable.싰()+vehicleComboBox.Text);
+                슓 d = new 슓();
+                d = r.ResultAs<슓>();
+                // If the fetch or conversion throws, nothing here is assigned, and the prices of
+                // the previously chosen vehicle remain in effect.
+                engine1Price = d.Engine1; engine2Price = d.Engine2; engine3Price = d.Engine3; engine4Price = d.Engine4; engine5Price = d.Engine5;
+                body1Price = d.Body1; body2Price = d.Body2; body3Price = d.Body3; body4Price = d.Body4; body5Price = d.Body5;
+                doorPrice = d.Door; windowPrice = d.Window; tyrePrice = d.Tyre;
+                engineComboBox.Enabled = true; bodyComboBox.Enabled = true; doorsComboBox.Enabled = true; windowsComboBox.Enabled = true; tyresComboBox.Enabled = true;
+                // The non-short-circuit | evaluates both comparisons; either match applies. The
+                // selections are reset before disabling so a later total cannot include doors or
+                // windows the user can no longer change.
+                if (vehicleComboBox.Text == StringTable.싓() | vehicleComboBox.Text == StringTable.싩())
+                {
+                    doorsComboBox.SelectedIndex = 0;
+                    windowsComboBox.SelectedIndex = 0;
+                    doorsComboBox.Enabled = false;
+                    windowsComboBox.Enabled = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
+                messageDialog.Show(Convert.ToString(ex));
+            }
+        }
+        private void CalculateButton_Click(object sender, EventArgs e)
+        {
+            // Resetting here keeps repeated clicks from adding to the previous total; the service
+            // list is rebuilt from scratch for the same reason.
+            total = 0;
+            servicesTextBox.Text = StringTable.슟();
+            if (engineComboBox
+                .Text
+                !=
+                StringTable.승())
+            {
+                // The label is listed even if it matches none of the five tiers below, in which
+                // case it adds nothing to the total.
+                servicesTextBox.Text += engineComboBox.Text + StringTable.슝();
+                if (engineComboBox.Text == StringTable.싨())
+                {
+                    total += engine1Price;
+                }
+                else if (engineComboBox.Text == StringTable.싡())
+                {
+                    total += engine2Price;
+                }
+                else if (engineComboBox.Text == StringTable.슮())
+                {
+                    total += engine3Price;
+                }
+                else if (engineComboBox.Text == StringTable.싁())
+                {
+                    total += engine4Price;
+                }
+                else if (engineComboBox.Text == StringTable.슙())
+                {
+                    total += engine5Price;
+                }
+            }
+            if (bodyComboBox.Text != StringTable.승())
+            {
+                servicesTextBox.Text += bodyComboBox.Text + StringTable.슭();
+                if (bodyComboBox.Text == StringTable.싨())
+                {
+                    total += body1Price;
+                }
+                else if (bodyComboBox.Text == StringTable.싡())
+                {
+                    total += body2Price;
+                }
+                else if (bodyComboBox.Text == StringTable.슮())
+                {
+                    total += body3Price;
+                }
+                else if (bodyComboBox.Text == StringTable.싁())
+                {
+                    total += body4Price;
+                }
+                else if (bodyComboBox.Text == StringTable.슙())
+                {
+                    total += body5Price;
+                }
+            }
+            // The doors, windows and tyres items must parse as integers, otherwise int.Parse
+            // throws out of the click handler.
+            if (int.Parse(doorsComboBox.Text)
+                !=
+                0)
+            {
+                servicesTextBox.Text += doorsComboBox.Text + StringTable.싾();
+                // Count times unit price, e.g. 3 doors at a door price of 150 adds 450.
+                total += int.Parse(doorsComboBox.Text) * doorPrice;
+            }
+            if (int.Parse(windowsComboBox.Text)
+                !=
+                0)
+            {
+                servicesTextBox.Text += windowsComboBox.Text + StringTable.쌊();
+                total += int.Parse(windowsComboBox.Text) * windowPrice;
+            }
+            if (int.Parse(tyresComboBox.Text)
+                !=
+                0)
+            {
+                servicesTextBox.Text += tyresComboBox.Text + StringTable.슯();
+                total += int.Parse(tyresComboBox.Text) * tyrePrice;
+            }
+            totalTextBox.Text = Convert.ToString(total);
+        }
+        private void ResetButton_Click(object sender, EventArgs e)
+        {
+            total = 0;
+            customerNameTextBox.Text = StringTable.슟();
+            customerIdTextBox.Text = StringTable.슟();
+            plateTextBox.Text = StringTable.슟();
+            servicesTextBox.Text = StringTable.슟();
+            totalTextBox.Text = StringTable.싳();
+            vehicleComboBox.SelectedIndex = 0;
+            engineComboBox.SelectedIndex = 0;
+            bodyComboBox.SelectedIndex = 0;
+            doorsComboBox.SelectedIndex = 0;
+            windowsComboBox.SelectedIndex = 0;
+            tyresComboBox.SelectedIndex = 0;
+        }
+
+		private void SubmitButton_Click(object sender, EventArgs e)
+        {
+            // Every field must hold non-whitespace text, checked before the network probe so an
+            // incomplete bill never costs a connection attempt.
+            if (
+            string.IsNullOrWhiteSpace(customerNameTextBox.Text) || string.IsNullOrWhiteSpace(customerIdTextBox.Text) ||
+            string.IsNullOrWhiteSpace(plateTextBox.Text) || string.IsNullOrWhiteSpace(totalTextBox.Text) ||
+            string.IsNullOrWhiteSpace(servicesTextBox.Text) ||
+            string.IsNullOrWhiteSpace(vehicleComboBox.Text))
+            {
+                messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
+                messageDialog.Show(StringTable.슗());
+            }
+            else if (
+            IsInternetAvailable())
+            {
+                messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.YesNo;
+                // The bill is posted only on an explicit Yes; No or closing the dialog sends
+                // nothing.
+                DialogResult q = messageDialog.Show(StringTable.슬(), StringTable.슖());
+                if (q == DialogResult.Yes)
+                {
+                    슩 p = new 슩();
+                    p.WebHook = webhookUrl;
+                    // The message is built from the combo box texts, not the stored prices, so it
+                    // reflects the last shown selections even if Calculate was not pressed again
+                    // after changing them.
+                    p.싏(StringTable.싄() + customerNameTextBox.Text + StringTable.싦() + vehicleComboBox.Text + StringTable.싶() + customerIdTextBox.Text +
+                        StringTable.슪() + plateTextBox.Text + StringTable.심() + engineComboBox.Text + StringTable.슐() + bodyComboBox.Text +
+                        StringTable.싹() + doorsComboBox.Text + StringTable.신() + windowsComboBox.Text + StringTable.실() + tyresComboBox.Text +
+                        StringTable.싼() + totalTextBox.Text + StringTable.싃() +messageFooter);
+                }
+            }
+            else
+            {
+                messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
+                messageDialog.Icon = Guna.UI2.WinForms.MessageDialogIcon.Error;
+                messageDialog.Show(StringTable.싣());
+            }
+        }
+    }
+}
