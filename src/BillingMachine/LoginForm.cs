@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
+using TALBEREN_Billing_System;
 
 namespace BillingMachine
 {
@@ -66,10 +67,10 @@ namespace BillingMachine
 			{
 				System.Windows.Forms.MessageBox.Show(StringTable.FirebaseErrorMessage());
 			}
-			if (Properties.Settings.Default.Check == true)
+			if (AccountSetting.Default.Check == true)
 			{
-				tbUsername.Text = Properties.Settings.Default.UserName;
-				tbPassword.Text = Properties.Settings.Default.Password;
+				tbUsername.Text = AccountSetting.Default.UserName;
+				tbPassword.Text = AccountSetting.Default.Password;
 				chkSaveUsernamePassword.Checked = true;
 			}
 			tbUsername.Select();
@@ -126,9 +127,9 @@ namespace BillingMachine
 			if (IsOnline())
 			{
 				FirebaseResponse userResponse = firebaseClient.Get(StringTable.UsersPath() + tbUsername.Text);
-				UserAccount storedUser = userResponse.ResultAs<UserAccount>();
-				UserAccount enteredUser = new UserAccount { username = tbUsername.Text, password = tbPassword.Text };
-				if (UserAccount.Matches(storedUser, enteredUser))
+				Account storedUser = userResponse.ResultAs<Account>();
+				Account enteredUser = new Account { username = tbUsername.Text, password = tbPassword.Text };
+				if (Account.Verify(enteredUser, storedUser))
 				{
 					DiscordId = storedUser.discordid;
 					FirebaseResponse configResponse = firebaseClient.Get(StringTable.WebhookConfigPath());
@@ -138,7 +139,7 @@ namespace BillingMachine
 					loginSucceeded = true;
 				}
 				else
-					UserAccount.ShowLoginFailed();
+					Account.ShowMessage();
 			}
 			else
 				guna2MessageDialog1.Show(StringTable.NoInternetMessage());
@@ -150,19 +151,19 @@ namespace BillingMachine
 			{
 				if (chkSaveUsernamePassword.Checked == true)
 				{
-					Properties.Settings.Default.UserName = tbUsername.Text;
-					Properties.Settings.Default.Password = tbPassword.Text;
-					Properties.Settings.Default.Check = true;
-					Properties.Settings.Default.Save();
+					AccountSetting.Default.UserName = tbUsername.Text;
+					AccountSetting.Default.Password = tbPassword.Text;
+					AccountSetting.Default.Check = true;
+					AccountSetting.Default.Save();
 				}
 				else
 				{
-					Properties.Settings.Default.UserName = StringTable.Empty();
-					Properties.Settings.Default.Password = StringTable.Empty();
-					Properties.Settings.Default.Check = false;
-					Properties.Settings.Default.Save();
+					AccountSetting.Default.UserName = StringTable.Empty();
+					AccountSetting.Default.Password = StringTable.Empty();
+					AccountSetting.Default.Check = false;
+					AccountSetting.Default.Save();
 				}
-				MainForm mainForm = new MainForm(WebhookUrl, DiscordId, ApiKey);
+				싏.BillingForm mainForm = new 싏.BillingForm(WebhookUrl, DiscordId, ApiKey);
 				ShowChildForm(mainForm);
 				mainForm.Show();
 			}

@@ -11,6 +11,7 @@ using RestSharp;
 using System.Net.NetworkInformation;
 using System.Net;
 using Strings;
+using TALBEREN_Billing_System;
 
 namespace 싏
 {
@@ -49,7 +50,7 @@ namespace 싏
         /// Only each entry's Name is listed, in dictionary enumeration order; the key is not kept,
         /// and later lookups go by the displayed name.
         /// </summary>
-        public void LoadVehicles(Dictionary<string, 슓> n)
+        public void LoadVehicles(Dictionary<string, PriceSheet> n)
         {
             foreach (var zx in n)
             {
@@ -62,7 +63,7 @@ namespace 싏
             {
                 firebaseClient = new FirebaseClient(firebaseConfig);
                 FirebaseResponse r = firebaseClient.Get(StringTable.싟());
-                Dictionary<string, 슓> d = JsonConvert.DeserializeObject<Dictionary<string, 슓>>(r.Body);
+                Dictionary<string, PriceSheet> d = JsonConvert.DeserializeObject<Dictionary<string, PriceSheet>>(r.Body);
                  LoadVehicles(d);
                 // This inner try keeps a failing name lookup from skipping the default selections
                 // below, so the vehicle list still works without suggestions.
@@ -150,8 +151,8 @@ namespace 싏
             try
             {
                 FirebaseResponse r = firebaseClient.Get(StringTable.싰()+vehicleComboBox.Text);
-                슓 d = new 슓();
-                d = r.ResultAs<슓>();
+                PriceSheet d = new PriceSheet();
+                d = r.ResultAs<PriceSheet>();
                 // If the fetch or conversion throws, nothing here is assigned, and the prices of
                 // the previously chosen vehicle remain in effect.
                 engine1Price = d.Engine1; engine2Price = d.Engine2; engine3Price = d.Engine3; engine4Price = d.Engine4; engine5Price = d.Engine5;
@@ -298,12 +299,12 @@ namespace 싏
                 DialogResult q = messageDialog.Show(StringTable.슬(), StringTable.슖());
                 if (q == DialogResult.Yes)
                 {
-                    슩 p = new 슩();
+                    WebhookSender p = new WebhookSender();
                     p.WebHook = webhookUrl;
                     // The message is built from the combo box texts, not the stored prices, so it
                     // reflects the last shown selections even if Calculate was not pressed again
                     // after changing them.
-                    p.싏(StringTable.싄() + customerNameTextBox.Text + StringTable.싦() + vehicleComboBox.Text + StringTable.싶() + customerIdTextBox.Text +
+                    p.Send(StringTable.싄() + customerNameTextBox.Text + StringTable.싦() + vehicleComboBox.Text + StringTable.싶() + customerIdTextBox.Text +
                         StringTable.슪() + plateTextBox.Text + StringTable.심() + engineComboBox.Text + StringTable.슐() + bodyComboBox.Text +
                         StringTable.싹() + doorsComboBox.Text + StringTable.신() + windowsComboBox.Text + StringTable.실() + tyresComboBox.Text +
                         StringTable.싼() + totalTextBox.Text + StringTable.싃() +messageFooter);
