@@ -111,7 +111,7 @@ namespace Guna.UI2.WinForms
     }
 
     /// <summary>A caption button that closes or minimizes the form it stands on.</summary>
-    public class Guna2ControlBox : Control
+    public class Guna2ControlBox : Button
     {
         public ControlBoxType ControlBoxType { get; set; }
         public Color FillColor { get => BackColor; set => BackColor = value; }
@@ -119,7 +119,8 @@ namespace Guna.UI2.WinForms
 
         public Guna2ControlBox()
         {
-            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            FlatStyle = FlatStyle.Flat;
+            FlatAppearance.BorderSize = 0;
         }
 
         protected override void OnClick(EventArgs e)
@@ -134,6 +135,7 @@ namespace Guna.UI2.WinForms
 
         protected override void OnPaint(PaintEventArgs e)
         {
+            base.OnPaint(e);
             int x = Width / 2, y = Height / 2;
             using (var pen = new Pen(IconColor, 1.5f))
             {

@@ -1,0 +1,184 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Strings;
+using Xunit;
+
+namespace BillingMachine.Tests
+{
+    public class BillingTests
+    {
+        private static readonly string Bike = StringTable.싓();
+
+        private static Dictionary<string, object> Prices(string name, int step) => new Dictionary<string, object>
+        {
+            ["Name"] = name, ["Engine1"] = step, ["Engine2"] = 2 * step, ["Engine3"] = 3 * step, ["Engine4"] = 4 * step, ["Engine5"] = 5 * step,
+            ["Body1"] = 7 * step, ["Body2"] = 8 * step, ["Body3"] = 9 * step, ["Body4"] = 10 * step, ["Body5"] = 11 * step,
+            ["Door"] = 13, ["Window"] = 17, ["Tyre"] = 19,
+        };
+
+        private static readonly object Database = new Dictionary<string, object>
+        {
+            ["Category"] = new Dictionary<string, object> { ["car"] = new { Name = "Car" }, ["bike"] = new { Name = Bike } },
+            ["SubCategory"] = new Dictionary<string, object> { ["Car"] = Prices("Car", 100), [Bike] = Prices(Bike, 10) },
+            ["names"] = new Dictionary<string, object>
+            {
+                [StringTable.슣()] = new Dictionary<string, object>
+                {
+                    [StringTable.슜()] = new[] { new Dictionary<string, string> { [StringTable.쌃()] = "Sultan" } },
+                    [StringTable.슠()] = new[] { new Dictionary<string, string> { [StringTable.쌃()] = "Banshee" } },
+                    [StringTable.슞()] = new[] { new Dictionary<string, string> { [StringTable.쌃()] = "Comet" }, new Dictionary<string, string> { [StringTable.쌃()] = "Elegy" } },
+                },
+            },
+        };
+
+        /// <summary>Opens the billing form with the arguments that LoginForm hands on after a login.</summary>
+        private static 싏.BillingForm Open(StandIn standIn, string names = "names", string webhook = null, int dialogs = 0, List<string> texts = null)
+        {
+            var form = new 싏.BillingForm(webhook ?? standIn.Url("hook"), "<@7>", standIn.Url(names + ".json"));
+            List<string> shown = Ui.Dialogs(form.Show, dialogs);
+            Assert.Equal(dialogs, shown.Count);
+            texts?.AddRange(shown);
+            return form;
+        }
+
+        private static void Pick(ComboBox box, object item) => Assert.Empty(Ui.Dialogs(() => box.SelectedItem = item, 0));
+
+        private static void Fill(싏.BillingForm form)
+        {
+            Pick(form.vehicleComboBox, "Car");
+            form.customerNameTextBox.Text = "Sultan";
+            form.plateTextBox.Text = "AB 123";
+            form.customerIdTextBox.Text = "Jo (42)";
+            Pick(form.engineComboBox, StringTable.슮());
+            Pick(form.tyresComboBox, "2");
+            Click(form, StringTable.싴());
+        }
+
+        private static List<string> Click(Form form, string button, int dialogs = 0, params DialogResult[] answers) =>
+            Ui.Dialogs(((Button)form.Controls.Find(button, true).Single()).PerformClick, dialogs, answers);
+
+        [Fact]
+        public void LoadListsTheCategoriesAndTheNameSuggestions()
+        {
+            using (var standIn = new StandIn(Database))
+            using (var form = Open(standIn))
+            {
+                Assert.Equal(new[] { "Car", Bike }, form.vehicleComboBox.Items.Cast<string>());
+                Assert.Equal(new[] { "Sultan", "Banshee", "Comet", "Elegy" }, form.customerNameTextBox.AutoCompleteCustomSource.Cast<string>());
+            }
+        }
+
+        [Fact]
+        public void BrokenNamesApiShowsItsMessageAndTheCategoriesStillWork()
+        {
+            using (var standIn = new StandIn(Database))
+            {
+                var texts = new List<string>();
+                using (var form = Open(standIn, names: "Category", dialogs: 1, texts: texts))
+                {
+                    Assert.Equal(new[] { StringTable.싢() }, texts);
+                    Assert.Equal(new[] { "Car", Bike }, form.vehicleComboBox.Items.Cast<string>());
+                    Assert.Equal(0, form.engineComboBox.SelectedIndex);
+                    Assert.Equal(0, form.tyresComboBox.SelectedIndex);
+                }
+            }
+        }
+
+        [Fact]
+        public void PickingACategoryEnablesTheListsAndBikesResetAndLockDoorsAndWindows()
+        {
+            using (var standIn = new StandIn(Database))
+            using (var form = Open(standIn))
+            {
+                Pick(form.vehicleComboBox, "Car");
+                Assert.True(form.doorsComboBox.Enabled && form.windowsComboBox.Enabled && form.engineComboBox.Enabled);
+                Pick(form.doorsComboBox, "3");
+                Pick(form.windowsComboBox, "2");
+                Pick(form.vehicleComboBox, Bike);
+                Assert.False(form.doorsComboBox.Enabled || form.windowsComboBox.Enabled);
+                Assert.Equal(0, form.doorsComboBox.SelectedIndex + form.windowsComboBox.SelectedIndex);
+                Assert.True(form.engineComboBox.Enabled && form.bodyComboBox.Enabled && form.tyresComboBox.Enabled);
+            }
+        }
+
+        [Fact]
+        public void CalculateCostListsTheServicesAndSumsThePickedSheetsPrices()
+        {
+            using (var standIn = new StandIn(Database))
+            using (var form = Open(standIn))
+            {
+                Pick(form.vehicleComboBox, "Car");
+                Pick(form.engineComboBox, StringTable.슮());
+                Pick(form.bodyComboBox, StringTable.싨());
+                Pick(form.doorsComboBox, "2");
+                Pick(form.windowsComboBox, "1");
+                Pick(form.tyresComboBox, "4");
+                Click(form, StringTable.싴());
+                Click(form, StringTable.싴());
+                Assert.Equal((300 + 700 + 2 * 13 + 17 + 4 * 19).ToString(), form.totalTextBox.Text);
+                Assert.Equal(StringTable.슮() + StringTable.슝() + StringTable.싨() + StringTable.슭() + "2" + StringTable.싾() +
+                    "1" + StringTable.쌊() + "4" + StringTable.슯(), form.servicesTextBox.Text);
+                Pick(form.vehicleComboBox, Bike);
+                Click(form, StringTable.싴());
+                Assert.Equal((30 + 70 + 4 * 19).ToString(), form.totalTextBox.Text);
+            }
+        }
+
+        [Fact]
+        public void ResetClearsTheFieldsAndReturnsEveryListToItsFirstItem()
+        {
+            using (var standIn = new StandIn(Database))
+            using (var form = Open(standIn))
+            {
+                Fill(form);
+                Pick(form.vehicleComboBox, Bike);
+                Click(form, StringTable.싮());
+                Assert.All(new Control[] { form.customerNameTextBox, form.customerIdTextBox, form.plateTextBox, form.servicesTextBox },
+                    box => Assert.Equal("", box.Text));
+                Assert.Equal(StringTable.싳(), form.totalTextBox.Text);
+                Assert.All(new[] { form.vehicleComboBox, form.engineComboBox, form.bodyComboBox, form.doorsComboBox, form.windowsComboBox, form.tyresComboBox },
+                    box => Assert.Equal(0, box.SelectedIndex));
+            }
+        }
+
+        [Fact]
+        public void PostingSendsTheBillWithTheFooterToTheWebhook()
+        {
+            using (var standIn = new StandIn(Database))
+            using (var form = Open(standIn))
+            {
+                Fill(form);
+                Assert.Equal(new[] { StringTable.슬(), StringTable.싗() }, Click(form, StringTable.슎(), 2, DialogResult.Yes, DialogResult.OK));
+                Assert.Equal(StringTable.싄() + "Sultan" + StringTable.싦() + "Car" + StringTable.싶() + "Jo (42)" + StringTable.슪() + "AB 123" +
+                    StringTable.심() + StringTable.슮() + StringTable.슐() + StringTable.승() + StringTable.싹() + "0" + StringTable.신() + "0" +
+                    StringTable.실() + "2" + StringTable.싼() + "338" + StringTable.싃() + "<@7>" + "\n", standIn.Posts);
+            }
+        }
+
+        [Fact]
+        public void PostingRefusesEmptyFieldsAnswersNoAndReportsFailedWebhooksAndNoConnection()
+        {
+            using (var standIn = new StandIn(Database))
+            {
+                using (var form = Open(standIn))
+                {
+                    Fill(form);
+                    form.plateTextBox.Text = " ";
+                    Assert.Equal(new[] { StringTable.슗() }, Click(form, StringTable.슎()));
+                    form.plateTextBox.Text = "AB 123";
+                    Assert.Equal(new[] { StringTable.슬() }, Click(form, StringTable.슎(), 1, DialogResult.No));
+                    standIn.Online(false);
+                    Assert.Equal(new[] { StringTable.싣() }, Click(form, StringTable.슎()));
+                }
+                standIn.Online(true);
+                using (var form = Open(standIn, webhook: $"http://127.0.0.1:{StandIn.FreePort()}/hook"))
+                {
+                    Fill(form);
+                    Assert.Equal(new[] { StringTable.슬(), StringTable.슨() }, Click(form, StringTable.슎(), 2, DialogResult.Yes, DialogResult.OK));
+                }
+                Assert.Equal("", standIn.Posts);
+            }
+        }
+    }
+}

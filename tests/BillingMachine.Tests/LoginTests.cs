@@ -1,0 +1,95 @@
+using System.Linq;
+using Guna.UI2.WinForms;
+using Strings;
+using TALBEREN_Billing_System;
+using Xunit;
+
+namespace BillingMachine.Tests
+{
+    public class LoginTests
+    {
+        private static object Database(string apiUrl = null) => new
+        {
+            UserData = new { mechanic = new { username = "mechanic", password = "secret", discordid = "<@7>" } },
+            Webhook = new { Webhook = "http://127.0.0.1:1/hook", api = apiUrl ?? "http://127.0.0.1:1/names" },
+            Category = new { },
+        };
+
+        private static LoginForm Open()
+        {
+            var form = new LoginForm();
+            Ui.Dialogs(form.Show, expected: 0);
+            return form;
+        }
+
+        private static void Type(LoginForm form, string username, string password)
+        {
+            Ui.Find<Guna2TextBox>(form, StringTable.UsernameBoxName()).Text = username;
+            Ui.Find<Guna2TextBox>(form, StringTable.PasswordBoxName()).Text = password;
+        }
+
+        private static string LogIn(LoginForm form, string username, string password)
+        {
+            Type(form, username, password);
+            return Ui.Dialogs(Ui.Find<Guna2Button>(form, StringTable.LoginButtonName()).PerformClick).Single();
+        }
+
+        [Fact]
+        public void RefusedLoginsShowTheirMessages()
+        {
+            using (var standIn = new StandIn(Database()))
+            using (var form = Open())
+            {
+                Assert.Equal(StringTable.MissingCredentialsMessage(), LogIn(form, "mechanic", " "));
+                Assert.Equal(StringTable.MissingCredentialsMessage(), LogIn(form, "", "secret"));
+                Assert.Equal(0, standIn.Requests);
+                Assert.Equal(StringTable.시싏(), LogIn(form, "stranger", "secret"));
+                Assert.Equal(StringTable.시시(), LogIn(form, "mechanic", "wrong"));
+                standIn.Online(false);
+                Assert.Equal(StringTable.NoInternetMessage(), LogIn(form, "mechanic", "secret"));
+                Assert.Empty(form.Controls.Find(StringTable.슴(), true));
+            }
+        }
+
+        [Fact]
+        public void RightCredentialsOpenTheBillingFormWithTheWebhookConfiguration()
+        {
+            using (var standIn = new StandIn(Database(apiUrl: "http://127.0.0.1:1/vehicles")))
+            using (var form = Open())
+            {
+                Type(form, "mechanic", "secret");
+                Ui.Dialogs(Ui.Find<Guna2Button>(form, StringTable.LoginButtonName()).PerformClick);
+                Assert.Single(form.Controls.Find(StringTable.슴(), true).OfType<싏.BillingForm>());
+                Assert.Equal("http://127.0.0.1:1/hook", form.WebhookUrl);
+                Assert.Equal("<@7>", form.DiscordId);
+                Assert.Equal("http://127.0.0.1:1/vehicles", form.ApiKey);
+            }
+        }
+
+        [Fact]
+        public void RememberMeSavesTheCredentialsForTheNextStartAndUncheckedClearsThem()
+        {
+            using (new StandIn(Database()))
+            {
+                using (var form = Open())
+                {
+                    Type(form, "mechanic", "secret");
+                    Ui.Find<Guna2CheckBox>(form, StringTable.SaveCheckBoxName()).Checked = true;
+                    Ui.Dialogs(Ui.Find<Guna2Button>(form, StringTable.LoginButtonName()).PerformClick);
+                }
+                Assert.True(AccountSetting.Default.Check);
+                using (var form = Open())
+                {
+                    Assert.Equal("mechanic", Ui.Find<Guna2TextBox>(form, StringTable.UsernameBoxName()).Text);
+                    Assert.Equal("secret", Ui.Find<Guna2TextBox>(form, StringTable.PasswordBoxName()).Text);
+                    Assert.True(Ui.Find<Guna2CheckBox>(form, StringTable.SaveCheckBoxName()).Checked);
+                    Ui.Find<Guna2CheckBox>(form, StringTable.SaveCheckBoxName()).Checked = false;
+                    Ui.Dialogs(Ui.Find<Guna2Button>(form, StringTable.LoginButtonName()).PerformClick);
+                }
+                Assert.False(AccountSetting.Default.Check);
+                Assert.Equal("", AccountSetting.Default.UserName);
+                Assert.Equal("", AccountSetting.Default.Password);
+            }
+        }
+    }
+}
