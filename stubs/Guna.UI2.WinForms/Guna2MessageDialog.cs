@@ -38,10 +38,9 @@ namespace Guna.UI2.WinForms
                 }
                 else
                     buttons.Controls.Add(new Button { Text = "OK", DialogResult = DialogResult.OK });
-                if (Icon == MessageDialogIcon.Error)
-                    layout.Controls.Add(new PictureBox { Image = SystemIcons.Error.ToBitmap(), Size = new Size(36, 36) }, 0, 0);
-                else if (Icon == MessageDialogIcon.Information)
-                    layout.Controls.Add(new PictureBox { Image = SystemIcons.Information.ToBitmap(), Size = new Size(36, 36) }, 0, 0);
+                System.Drawing.Icon icon = Icon == MessageDialogIcon.Error ? SystemIcons.Error : Icon == MessageDialogIcon.Information ? SystemIcons.Information : null;
+                if (icon != null)
+                    layout.Controls.Add(new PictureBox { Image = icon.ToBitmap(), Size = new Size(36, 36) }, 0, 0);
                 layout.Controls.Add(new Label { Text = text, AutoSize = true, MaximumSize = new Size(600, 0), Margin = new Padding(8) }, 1, 0);
                 layout.Controls.Add(buttons, 1, 1);
                 form.Controls.Add(layout);

@@ -33,12 +33,10 @@ namespace BillingMachine.Tests
         };
 
         /// <summary>Opens the billing form with the arguments that LoginForm hands on after a login.</summary>
-        private static 싏.BillingForm Open(StandIn standIn, string names = "names", string webhook = null, int dialogs = 0, List<string> texts = null)
+        private static 싏.BillingForm Open(StandIn standIn, string names = "names", string webhook = null, params string[] dialogs)
         {
             var form = new 싏.BillingForm(webhook ?? standIn.Url("hook"), "<@7>", standIn.Url(names + ".json"));
-            List<string> shown = Ui.Dialogs(form.Show, dialogs);
-            Assert.Equal(dialogs, shown.Count);
-            texts?.AddRange(shown);
+            Assert.Equal(dialogs, Ui.Dialogs(form.Show, dialogs.Length));
             return form;
         }
 
@@ -56,7 +54,7 @@ namespace BillingMachine.Tests
         }
 
         private static List<string> Click(Form form, string button, int dialogs = 0, params DialogResult[] answers) =>
-            Ui.Dialogs(((Button)form.Controls.Find(button, true).Single()).PerformClick, dialogs, answers);
+            Ui.Dialogs(Ui.Find<Button>(form, button).PerformClick, dialogs, answers);
 
         [Fact]
         public void LoadListsTheCategoriesAndTheNameSuggestions()
@@ -73,15 +71,11 @@ namespace BillingMachine.Tests
         public void BrokenNamesApiShowsItsMessageAndTheCategoriesStillWork()
         {
             using (var standIn = new StandIn(Database))
+            using (var form = Open(standIn, "Category", null, StringTable.싢()))
             {
-                var texts = new List<string>();
-                using (var form = Open(standIn, names: "Category", dialogs: 1, texts: texts))
-                {
-                    Assert.Equal(new[] { StringTable.싢() }, texts);
-                    Assert.Equal(new[] { "Car", Bike }, form.vehicleComboBox.Items.Cast<string>());
-                    Assert.Equal(0, form.engineComboBox.SelectedIndex);
-                    Assert.Equal(0, form.tyresComboBox.SelectedIndex);
-                }
+                Assert.Equal(new[] { "Car", Bike }, form.vehicleComboBox.Items.Cast<string>());
+                Assert.Equal(0, form.engineComboBox.SelectedIndex);
+                Assert.Equal(0, form.tyresComboBox.SelectedIndex);
             }
         }
 

@@ -34,6 +34,7 @@ namespace BillingMachine.Tests
             for (var started = DateTime.Now; !Listening(Port); System.Threading.Thread.Sleep(50))
                 if (DateTime.Now - started > TimeSpan.FromSeconds(20))
                     throw new TimeoutException("the stand-in server did not start");
+            Environment.SetEnvironmentVariable("FIREBASE_DATABASE_EMULATOR_HOST", $"127.0.0.1:{Port}");
             Online(true);
         }
 
@@ -53,7 +54,6 @@ namespace BillingMachine.Tests
         /// <summary>Online, the internet check reaches the stand-in as its proxy; offline, a closed port.</summary>
         public void Online(bool online)
         {
-            Environment.SetEnvironmentVariable("FIREBASE_DATABASE_EMULATOR_HOST", $"127.0.0.1:{Port}");
             WebRequest.DefaultWebProxy = new WebProxy($"http://127.0.0.1:{(online ? Port : FreePort())}");
         }
 
