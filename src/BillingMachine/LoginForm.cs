@@ -117,6 +117,7 @@ namespace BillingMachine
 		{
 			shadowPanel.Controls.Clear();
 			pnMain.Controls.Clear();
+			AcceptButton = null;
 			form.TopLevel = false;
 			pnMain.Controls.Add(form);
 			pnMain.Show();

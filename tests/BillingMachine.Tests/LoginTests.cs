@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using Strings;
 using TALBEREN_Billing_System;
@@ -63,6 +65,27 @@ namespace BillingMachine.Tests
                 Assert.Equal("http://127.0.0.1:1/hook", form.WebhookUrl);
                 Assert.Equal("<@7>", form.DiscordId);
                 Assert.Equal("http://127.0.0.1:1/vehicles", form.ApiKey);
+            }
+        }
+
+        /// <summary>Sends Enter to the box the way the message loop does: through its pre-processing and dialog keys.</summary>
+        private static void Enter(Control box)
+        {
+            Message message = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+            box.PreProcessControlMessage(ref message);
+        }
+
+        [Fact]
+        public void EnterLogsInAndThenStaysInTheBillingForm()
+        {
+            using (new StandIn(Database()))
+            using (var form = Open())
+            {
+                Type(form, "mechanic", "secret");
+                Ui.Dialogs(() => Enter(Ui.Find<Guna2TextBox>(form, StringTable.PasswordBoxName())));
+                var billing = form.Controls.Find(StringTable.슴(), true).OfType<싏.BillingForm>().Single();
+                Assert.Empty(Ui.Dialogs(() => Enter(billing.customerNameTextBox), 0));
+                Assert.True(billing.Visible && !billing.IsDisposed && form.Visible);
             }
         }
 
