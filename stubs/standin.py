@@ -37,7 +37,7 @@ class Handler(BaseHTTPRequestHandler):
         if args.posts:
             with open(args.posts, "a", encoding="utf-8") as f:
                 f.write(content + "\n")
-        self.answer(204, b"")
+        self.answer(200, b"")
 
     def answer(self, status, body):
         self.send_response(status)
