@@ -10,6 +10,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Net;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using TALBEREN_Billing_System;
 
@@ -70,7 +72,9 @@ namespace BillingMachine
 			if (AccountSetting.Default.Check == true)
 			{
 				tbUsername.Text = AccountSetting.Default.UserName;
-				tbPassword.Text = AccountSetting.Default.Password;
+				// The password is kept encrypted for this user; a setting saved before that holds it as typed.
+				try { tbPassword.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(AccountSetting.Default.Password), null, DataProtectionScope.CurrentUser)); }
+				catch { tbPassword.Text = AccountSetting.Default.Password; }
 				chkSaveUsernamePassword.Checked = true;
 			}
 			tbUsername.Select();
@@ -86,7 +90,7 @@ namespace BillingMachine
 					bgwLogin.CancelAsync();
 				else
 				{
-					bgwLogin.RunWorkerAsync();
+					bgwLogin.RunWorkerAsync(new Account { username = tbUsername.Text, password = tbPassword.Text });
 					progressIndicator.Visible = true;
 					progressIndicator.Start();
 				}
@@ -127,9 +131,9 @@ namespace BillingMachine
 		{
 			if (IsOnline())
 			{
-				FirebaseResponse userResponse = firebaseClient.Get(StringTable.UsersPath() + tbUsername.Text);
+				FirebaseResponse userResponse = firebaseClient.Get(StringTable.UsersPath() + ((Account)e.Argument).username);
 				Account storedUser = userResponse.ResultAs<Account>();
-				Account enteredUser = new Account { username = tbUsername.Text, password = tbPassword.Text };
+				Account enteredUser = (Account)e.Argument;
 				if (Account.Verify(enteredUser, storedUser))
 				{
 					DiscordId = storedUser.discordid;
@@ -137,13 +141,16 @@ namespace BillingMachine
 					WebhookConfig config = configResponse.ResultAs<WebhookConfig>();
 					WebhookUrl = config.Webhook;
 					ApiKey = config.ApiKey;
-					loginSucceeded = true;
+					if (bgwLogin.CancellationPending)
+						e.Cancel = true;
+					else
+						loginSucceeded = true;
 				}
 				else
-					Account.ShowMessage();
+					Invoke((Action)Account.ShowMessage);
 			}
 			else
-				guna2MessageDialog1.Show(StringTable.NoInternetMessage());
+				Invoke((Action)(() => guna2MessageDialog1.Show(StringTable.NoInternetMessage())));
 		}
 
 		private void bgwLogin_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -153,7 +160,7 @@ namespace BillingMachine
 				if (chkSaveUsernamePassword.Checked == true)
 				{
 					AccountSetting.Default.UserName = tbUsername.Text;
-					AccountSetting.Default.Password = tbPassword.Text;
+					AccountSetting.Default.Password = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(tbPassword.Text), null, DataProtectionScope.CurrentUser));
 					AccountSetting.Default.Check = true;
 					AccountSetting.Default.Save();
 				}
@@ -170,6 +177,8 @@ namespace BillingMachine
 			}
 			else
 			{
+				if (e.Error != null)
+					guna2MessageDialog1.Show(StringTable.FirebaseErrorMessage());
 				loginSucceeded = false;
 				progressIndicator.Stop();
 				progressIndicator.Visible = false;

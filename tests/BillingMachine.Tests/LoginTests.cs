@@ -101,6 +101,7 @@ namespace BillingMachine.Tests
                     Ui.Dialogs(Ui.Find<Guna2Button>(form, StringTable.LoginButtonName()).PerformClick);
                 }
                 Assert.True(AccountSetting.Default.Check);
+                Assert.DoesNotContain("secret", AccountSetting.Default.Password);
                 using (var form = Open())
                 {
                     Assert.Equal("mechanic", Ui.Find<Guna2TextBox>(form, StringTable.UsernameBoxName()).Text);
