@@ -59,6 +59,13 @@ namespace 싏
         }
 		private void BillingForm_Load(object sender, EventArgs e)
         {
+            // The defaults are set before the database load, so the combo boxes keep a selection
+            // even if it throws; they stay disabled until a vehicle is picked.
+            engineComboBox.SelectedIndex = 0;
+            bodyComboBox.SelectedIndex = 0;
+            doorsComboBox.SelectedIndex = 0;
+            windowsComboBox.SelectedIndex = 0;
+            tyresComboBox.SelectedIndex = 0;
             try
             {
                 firebaseClient = new FirebaseClient(firebaseConfig);
@@ -82,13 +89,6 @@ namespace 싏
                     messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
                     messageDialog.Show(Convert.ToString(ex));
                 }
-                // These defaults run only if the database load succeeded; if it throws, the combo
-                // boxes keep no selection and stay disabled.
-                engineComboBox.SelectedIndex = 0;
-                bodyComboBox.SelectedIndex = 0;
-                doorsComboBox.SelectedIndex = 0;
-                windowsComboBox.SelectedIndex = 0;
-                tyresComboBox.SelectedIndex = 0;
             }
             catch(Exception ex)
             {
@@ -153,8 +153,6 @@ namespace 싏
                 FirebaseResponse r = firebaseClient.Get(StringTable.싰()+vehicleComboBox.Text);
                 PriceSheet d = new PriceSheet();
                 d = r.ResultAs<PriceSheet>();
-                // If the fetch or conversion throws, nothing here is assigned, and the prices of
-                // the previously chosen vehicle remain in effect.
                 engine1Price = d.Engine1; engine2Price = d.Engine2; engine3Price = d.Engine3; engine4Price = d.Engine4; engine5Price = d.Engine5;
                 body1Price = d.Body1; body2Price = d.Body2; body3Price = d.Body3; body4Price = d.Body4; body5Price = d.Body5;
                 doorPrice = d.Door; windowPrice = d.Window; tyrePrice = d.Tyre;
@@ -172,6 +170,12 @@ namespace 싏
             }
             catch (Exception ex)
             {
+                // If the fetch or conversion throws, the start state returns: no prices and disabled
+                // repair combo boxes, so no total uses the previously chosen vehicle's prices.
+                engine1Price = 0; engine2Price = 0; engine3Price = 0; engine4Price = 0; engine5Price = 0;
+                body1Price = 0; body2Price = 0; body3Price = 0; body4Price = 0; body5Price = 0;
+                doorPrice = 0; windowPrice = 0; tyrePrice = 0;
+                engineComboBox.Enabled = false; bodyComboBox.Enabled = false; doorsComboBox.Enabled = false; windowsComboBox.Enabled = false; tyresComboBox.Enabled = false;
                 messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
                 messageDialog.Show(Convert.ToString(ex));
             }
@@ -269,7 +273,8 @@ namespace 싏
             plateTextBox.Text = StringTable.슟();
             servicesTextBox.Text = StringTable.슟();
             totalTextBox.Text = StringTable.싳();
-            vehicleComboBox.SelectedIndex = 0;
+            if (vehicleComboBox.Items.Count > 0)
+                vehicleComboBox.SelectedIndex = 0;
             engineComboBox.SelectedIndex = 0;
             bodyComboBox.SelectedIndex = 0;
             doorsComboBox.SelectedIndex = 0;
@@ -293,6 +298,9 @@ namespace 싏
             else if (
             IsInternetAvailable())
             {
+                // The total is worked out again from the current selections, so the bill's amount
+                // matches the services it lists even if Calculate was not pressed after a change.
+                CalculateButton_Click(sender, e);
                 messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.YesNo;
                 // The bill is posted only on an explicit Yes; No or closing the dialog sends
                 // nothing.
@@ -301,9 +309,7 @@ namespace 싏
                 {
                     WebhookSender p = new WebhookSender();
                     p.WebHook = webhookUrl;
-                    // The message is built from the combo box texts, not the stored prices, so it
-                    // reflects the last shown selections even if Calculate was not pressed again
-                    // after changing them.
+                    // The message is built from the combo box texts and the total worked out above.
                     p.Send(StringTable.싄() + customerNameTextBox.Text + StringTable.싦() + vehicleComboBox.Text + StringTable.싶() + customerIdTextBox.Text +
                         StringTable.슪() + plateTextBox.Text + StringTable.심() + engineComboBox.Text + StringTable.슐() + bodyComboBox.Text +
                         StringTable.싹() + doorsComboBox.Text + StringTable.신() + windowsComboBox.Text + StringTable.실() + tyresComboBox.Text +

@@ -80,6 +80,20 @@ namespace BillingMachine.Tests
         }
 
         [Fact]
+        public void CalculateAndResetKeepWorkingWhenTheCategoriesFailToLoad()
+        {
+            using (var standIn = new StandIn(new { }))
+            using (var form = new 싏.BillingForm(standIn.Url("hook"), "<@7>", standIn.Url("names.json")))
+            {
+                Assert.Single(Ui.Dialogs(form.Show));
+                Click(form, StringTable.싴());
+                Assert.Equal("0", form.totalTextBox.Text);
+                Click(form, StringTable.싮());
+                Assert.Equal(-1, form.vehicleComboBox.SelectedIndex);
+            }
+        }
+
+        [Fact]
         public void PickingACategoryEnablesTheListsAndBikesResetAndLockDoorsAndWindows()
         {
             using (var standIn = new StandIn(Database))
@@ -147,6 +161,10 @@ namespace BillingMachine.Tests
                 Assert.Equal(StringTable.싄() + "Sultan" + StringTable.싦() + "Car" + StringTable.싶() + "Jo (42)" + StringTable.슪() + "AB 123" +
                     StringTable.심() + StringTable.슮() + StringTable.슐() + StringTable.승() + StringTable.싹() + "0" + StringTable.신() + "0" +
                     StringTable.실() + "2" + StringTable.싼() + "338" + StringTable.싃() + "<@7>" + "\n", standIn.Posts);
+                Pick(form.engineComboBox, StringTable.싨());
+                Click(form, StringTable.슎(), 2, DialogResult.Yes, DialogResult.OK);
+                Assert.EndsWith(StringTable.싨() + StringTable.슐() + StringTable.승() + StringTable.싹() + "0" + StringTable.신() + "0" +
+                    StringTable.실() + "2" + StringTable.싼() + "138" + StringTable.싃() + "<@7>" + "\n", standIn.Posts);
             }
         }
 
