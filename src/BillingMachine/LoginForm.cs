@@ -131,9 +131,9 @@ namespace BillingMachine
 		{
 			if (IsOnline())
 			{
-				FirebaseResponse userResponse = firebaseClient.Get(StringTable.UsersPath() + ((Account)e.Argument).username);
-				Account storedUser = userResponse.ResultAs<Account>();
 				Account enteredUser = (Account)e.Argument;
+				FirebaseResponse userResponse = firebaseClient.Get(StringTable.UsersPath() + enteredUser.username);
+				Account storedUser = userResponse.ResultAs<Account>();
 				if (Account.Verify(enteredUser, storedUser))
 				{
 					DiscordId = storedUser.discordid;
