@@ -171,7 +171,7 @@ namespace BillingMachine
 					AccountSetting.Default.Check = false;
 					AccountSetting.Default.Save();
 				}
-				싏.BillingForm mainForm = new 싏.BillingForm(WebhookUrl, DiscordId, ApiKey);
+				BillingForm mainForm = new BillingForm(WebhookUrl, DiscordId, ApiKey);
 				ShowChildForm(mainForm);
 				mainForm.Show();
 			}

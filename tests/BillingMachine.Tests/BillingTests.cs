@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Strings;
+using TALBEREN_Billing_System;
 using Xunit;
 
 namespace BillingMachine.Tests
@@ -33,16 +34,16 @@ namespace BillingMachine.Tests
         };
 
         /// <summary>Opens the billing form with the arguments that LoginForm hands on after a login.</summary>
-        private static 싏.BillingForm Open(StandIn standIn, string names = "names", string webhook = null, params string[] dialogs)
+        private static BillingForm Open(StandIn standIn, string names = "names", string webhook = null, params string[] dialogs)
         {
-            var form = new 싏.BillingForm(webhook ?? standIn.Url("hook"), "<@7>", standIn.Url(names + ".json"));
+            var form = new BillingForm(webhook ?? standIn.Url("hook"), "<@7>", standIn.Url(names + ".json"));
             Assert.Equal(dialogs, Ui.Dialogs(form.Show, dialogs.Length));
             return form;
         }
 
         private static void Pick(ComboBox box, object item) => Assert.Empty(Ui.Dialogs(() => box.SelectedItem = item, 0));
 
-        private static void Fill(싏.BillingForm form)
+        private static void Fill(BillingForm form)
         {
             Pick(form.vehicleComboBox, "Car");
             form.customerNameTextBox.Text = "Sultan";
@@ -83,7 +84,7 @@ namespace BillingMachine.Tests
         public void CalculateAndResetKeepWorkingWhenTheCategoriesFailToLoad()
         {
             using (var standIn = new StandIn(new { }))
-            using (var form = new 싏.BillingForm(standIn.Url("hook"), "<@7>", standIn.Url("names.json")))
+            using (var form = new BillingForm(standIn.Url("hook"), "<@7>", standIn.Url("names.json")))
             {
                 Assert.Single(Ui.Dialogs(form.Show));
                 Click(form, StringTable.싴());

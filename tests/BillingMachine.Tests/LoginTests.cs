@@ -61,7 +61,7 @@ namespace BillingMachine.Tests
             {
                 Type(form, "mechanic", "secret");
                 Ui.Dialogs(Ui.Find<Guna2Button>(form, StringTable.LoginButtonName()).PerformClick);
-                Assert.Single(form.Controls.Find(StringTable.슴(), true).OfType<싏.BillingForm>());
+                Assert.Single(form.Controls.Find(StringTable.슴(), true).OfType<BillingForm>());
                 Assert.Equal("http://127.0.0.1:1/hook", form.WebhookUrl);
                 Assert.Equal("<@7>", form.DiscordId);
                 Assert.Equal("http://127.0.0.1:1/vehicles", form.ApiKey);
@@ -83,7 +83,7 @@ namespace BillingMachine.Tests
             {
                 Type(form, "mechanic", "secret");
                 Ui.Dialogs(() => Enter(Ui.Find<Guna2TextBox>(form, StringTable.PasswordBoxName())));
-                var billing = form.Controls.Find(StringTable.슴(), true).OfType<싏.BillingForm>().Single();
+                var billing = form.Controls.Find(StringTable.슴(), true).OfType<BillingForm>().Single();
                 Assert.Empty(Ui.Dialogs(() => Enter(billing.customerNameTextBox), 0));
                 Assert.True(billing.Visible && !billing.IsDisposed && form.Visible);
             }

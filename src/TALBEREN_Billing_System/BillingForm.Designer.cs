@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Strings;
 
-namespace 싏
+namespace TALBEREN_Billing_System
 {
     public partial class BillingForm
     {

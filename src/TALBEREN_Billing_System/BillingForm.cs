@@ -11,9 +11,8 @@ using RestSharp;
 using System.Net.NetworkInformation;
 using System.Net;
 using Strings;
-using TALBEREN_Billing_System;
 
-namespace 싏
+namespace TALBEREN_Billing_System
 {
     public partial class BillingForm : Form
     {
