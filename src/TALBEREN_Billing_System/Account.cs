@@ -6,13 +6,13 @@ namespace TALBEREN_Billing_System
         public string password { get; set; }
         public string discordid { get; set; }
 
-        static string message = Strings.StringTable.시싏();
+        static string message = Strings.StringTable.UnknownUserMessage();
 
         public static void ShowMessage()
         {
             Guna.UI2.WinForms.Guna2MessageDialog r = new Guna.UI2.WinForms.Guna2MessageDialog()
             {
-                Caption = Strings.StringTable.슖(),
+                Caption = Strings.StringTable.AppTitle(),
                 Style = Guna.UI2.WinForms.MessageDialogStyle.Dark,
                 Icon = Guna.UI2.WinForms.MessageDialogIcon.Error,
                 Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK,
@@ -23,19 +23,19 @@ namespace TALBEREN_Billing_System
         {
             if (entered == null | stored == null)
             {
-                message = Strings.StringTable.시싏();
+                message = Strings.StringTable.UnknownUserMessage();
                 return false;
             }
 
             if (entered.username != stored.username)
             {
-                message = Strings.StringTable.시싏();
+                message = Strings.StringTable.UnknownUserMessage();
                 return false;
             }
 
             if (entered.password != stored.password)
             {
-                message = Strings.StringTable.시시();
+                message = Strings.StringTable.WrongPasswordMessage();
                 return false;
             }
 

@@ -19,11 +19,11 @@ namespace TALBEREN_Billing_System
         {
             get
             {
-                return (string)this[Strings.StringTable.시슩()];
+                return (string)this[Strings.StringTable.UserNameSettingKey()];
             }
             set
             {
-                this[Strings.StringTable.시슩()] = value;
+                this[Strings.StringTable.UserNameSettingKey()] = value;
             }
         }
 
@@ -34,11 +34,11 @@ namespace TALBEREN_Billing_System
         {
             get
             {
-                return (string)this[Strings.StringTable.싇()];
+                return (string)this[Strings.StringTable.PasswordSettingKey()];
             }
             set
             {
-                this[Strings.StringTable.싇()] = value;
+                this[Strings.StringTable.PasswordSettingKey()] = value;
             }
         }
 
@@ -49,11 +49,11 @@ namespace TALBEREN_Billing_System
         {
             get
             {
-                return (bool)this[Strings.StringTable.시싧()];
+                return (bool)this[Strings.StringTable.CheckSettingKey()];
             }
             set
             {
-                this[Strings.StringTable.시싧()] = value;
+                this[Strings.StringTable.CheckSettingKey()] = value;
             }
         }
     }

@@ -188,7 +188,7 @@ namespace TALBEREN_Billing_System
             servicesTextBox.BorderColor = Color.Black;
             servicesTextBox.BorderRadius = 5;
             servicesTextBox.Cursor = Cursors.IBeam;
-            servicesTextBox.DefaultText = StringTable.슟();
+            servicesTextBox.DefaultText = StringTable.Empty();
             servicesTextBox.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
             servicesTextBox.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
             servicesTextBox.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
@@ -200,8 +200,8 @@ namespace TALBEREN_Billing_System
             servicesTextBox.Location = new Point(544, 168);
             servicesTextBox.Name = StringTable.싘();
             servicesTextBox.PasswordChar = '\0';
-            servicesTextBox.PlaceholderText = StringTable.슟();
-            servicesTextBox.SelectedText = StringTable.슟();
+            servicesTextBox.PlaceholderText = StringTable.Empty();
+            servicesTextBox.SelectedText = StringTable.Empty();
             servicesTextBox.Size = new Size(220, 127);
             servicesTextBox.TabIndex = 78;
             // 
@@ -221,7 +221,7 @@ namespace TALBEREN_Billing_System
             totalTextBox.BorderColor = Color.Black;
             totalTextBox.BorderRadius = 5;
             totalTextBox.Cursor = Cursors.IBeam;
-            totalTextBox.DefaultText = StringTable.싳();
+            totalTextBox.DefaultText = StringTable.Zero();
             totalTextBox.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
             totalTextBox.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
             totalTextBox.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
@@ -233,8 +233,8 @@ namespace TALBEREN_Billing_System
             totalTextBox.Location = new Point(544, 394);
             totalTextBox.Name = StringTable.싂();
             totalTextBox.PasswordChar = '\0';
-            totalTextBox.PlaceholderText = StringTable.슟();
-            totalTextBox.SelectedText = StringTable.슟();
+            totalTextBox.PlaceholderText = StringTable.Empty();
+            totalTextBox.SelectedText = StringTable.Empty();
             totalTextBox.Size = new Size(220, 36);
             totalTextBox.TabIndex = 76;
             // 
@@ -275,7 +275,7 @@ namespace TALBEREN_Billing_System
             tyresComboBox.ForeColor = Color.Black;
             tyresComboBox.IntegralHeight = false;
             tyresComboBox.ItemHeight = 30;
-            tyresComboBox.Items.AddRange(new object[] { StringTable.싳(), StringTable.싋(), StringTable.싊(), StringTable.쌇(), StringTable.싪() });
+            tyresComboBox.Items.AddRange(new object[] { StringTable.Zero(), StringTable.Count1(), StringTable.Count2(), StringTable.Count3(), StringTable.Count4() });
             tyresComboBox.Location = new Point(274, 394);
             tyresComboBox.MaxDropDownItems = 10;
             tyresComboBox.Name = StringTable.슥();
@@ -307,7 +307,7 @@ namespace TALBEREN_Billing_System
             windowsComboBox.ForeColor = Color.Black;
             windowsComboBox.IntegralHeight = false;
             windowsComboBox.ItemHeight = 30;
-            windowsComboBox.Items.AddRange(new object[] { StringTable.싳(), StringTable.싋(), StringTable.싊(), StringTable.쌇(), StringTable.싪(), StringTable.싯(), StringTable.슏(), StringTable.싿(), StringTable.싉() });
+            windowsComboBox.Items.AddRange(new object[] { StringTable.Zero(), StringTable.Count1(), StringTable.Count2(), StringTable.Count3(), StringTable.Count4(), StringTable.Count5(), StringTable.Count6(), StringTable.Count7(), StringTable.Count8() });
             windowsComboBox.Location = new Point(274, 352);
             windowsComboBox.MaxDropDownItems = 10;
             windowsComboBox.Name = StringTable.슦();
@@ -328,7 +328,7 @@ namespace TALBEREN_Billing_System
             doorsComboBox.ForeColor = Color.Black;
             doorsComboBox.IntegralHeight = false;
             doorsComboBox.ItemHeight = 30;
-            doorsComboBox.Items.AddRange(new object[] { StringTable.싳(), StringTable.싋(), StringTable.싊(), StringTable.쌇(), StringTable.싪(), StringTable.싯(), StringTable.슏() });
+            doorsComboBox.Items.AddRange(new object[] { StringTable.Zero(), StringTable.Count1(), StringTable.Count2(), StringTable.Count3(), StringTable.Count4(), StringTable.Count5(), StringTable.Count6() });
             doorsComboBox.Location = new Point(274, 310);
             doorsComboBox.MaxDropDownItems = 10;
             doorsComboBox.Name = StringTable.슰();
@@ -360,7 +360,7 @@ namespace TALBEREN_Billing_System
             bodyComboBox.ForeColor = Color.Black;
             bodyComboBox.IntegralHeight = false;
             bodyComboBox.ItemHeight = 30;
-            bodyComboBox.Items.AddRange(new object[] { StringTable.승(), StringTable.싨(), StringTable.싡(), StringTable.슮(), StringTable.싁(), StringTable.슙() });
+            bodyComboBox.Items.AddRange(new object[] { StringTable.NoRepairLevel(), StringTable.RepairLevel1(), StringTable.RepairLevel2(), StringTable.RepairLevel3(), StringTable.RepairLevel4(), StringTable.RepairLevel5() });
             bodyComboBox.Location = new Point(274, 268);
             bodyComboBox.MaxDropDownItems = 10;
             bodyComboBox.Name = StringTable.싵();
@@ -416,7 +416,7 @@ namespace TALBEREN_Billing_System
             plateTextBox.BorderColor = Color.Black;
             plateTextBox.BorderRadius = 5;
             plateTextBox.Cursor = Cursors.IBeam;
-            plateTextBox.DefaultText = StringTable.슟();
+            plateTextBox.DefaultText = StringTable.Empty();
             plateTextBox.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
             plateTextBox.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
             plateTextBox.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
@@ -429,8 +429,8 @@ namespace TALBEREN_Billing_System
             plateTextBox.Margin = new Padding(3, 4, 3, 4);
             plateTextBox.Name = StringTable.슳();
             plateTextBox.PasswordChar = '\0';
-            plateTextBox.PlaceholderText = StringTable.슟();
-            plateTextBox.SelectedText = StringTable.슟();
+            plateTextBox.PlaceholderText = StringTable.Empty();
+            plateTextBox.SelectedText = StringTable.Empty();
             plateTextBox.Size = new Size(237, 36);
             plateTextBox.TabIndex = 45;
             // 
@@ -448,7 +448,7 @@ namespace TALBEREN_Billing_System
             engineComboBox.ForeColor = Color.Black;
             engineComboBox.IntegralHeight = false;
             engineComboBox.ItemHeight = 30;
-            engineComboBox.Items.AddRange(new object[] { StringTable.승(), StringTable.싨(), StringTable.싡(), StringTable.슮(), StringTable.싁(), StringTable.슙() });
+            engineComboBox.Items.AddRange(new object[] { StringTable.NoRepairLevel(), StringTable.RepairLevel1(), StringTable.RepairLevel2(), StringTable.RepairLevel3(), StringTable.RepairLevel4(), StringTable.RepairLevel5() });
             engineComboBox.Location = new Point(274, 226);
             engineComboBox.MaxDropDownItems = 10;
             engineComboBox.Name = StringTable.쌉();
@@ -480,7 +480,7 @@ namespace TALBEREN_Billing_System
             customerIdTextBox.BorderColor = Color.Black;
             customerIdTextBox.BorderRadius = 5;
             customerIdTextBox.Cursor = Cursors.IBeam;
-            customerIdTextBox.DefaultText = StringTable.슟();
+            customerIdTextBox.DefaultText = StringTable.Empty();
             customerIdTextBox.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
             customerIdTextBox.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
             customerIdTextBox.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
@@ -493,8 +493,8 @@ namespace TALBEREN_Billing_System
             customerIdTextBox.Margin = new Padding(3, 4, 3, 4);
             customerIdTextBox.Name = StringTable.싛();
             customerIdTextBox.PasswordChar = '\0';
-            customerIdTextBox.PlaceholderText = StringTable.슟();
-            customerIdTextBox.SelectedText = StringTable.슟();
+            customerIdTextBox.PlaceholderText = StringTable.Empty();
+            customerIdTextBox.SelectedText = StringTable.Empty();
             customerIdTextBox.Size = new Size(237, 36);
             customerIdTextBox.TabIndex = 38;
             // 
@@ -505,7 +505,7 @@ namespace TALBEREN_Billing_System
             customerNameTextBox.BorderColor = Color.Black;
             customerNameTextBox.BorderRadius = 5;
             customerNameTextBox.Cursor = Cursors.IBeam;
-            customerNameTextBox.DefaultText = StringTable.슟();
+            customerNameTextBox.DefaultText = StringTable.Empty();
             customerNameTextBox.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
             customerNameTextBox.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
             customerNameTextBox.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
@@ -518,8 +518,8 @@ namespace TALBEREN_Billing_System
             customerNameTextBox.Margin = new Padding(3, 4, 3, 4);
             customerNameTextBox.Name = StringTable.슸();
             customerNameTextBox.PasswordChar = '\0';
-            customerNameTextBox.PlaceholderText = StringTable.슟();
-            customerNameTextBox.SelectedText = StringTable.슟();
+            customerNameTextBox.PlaceholderText = StringTable.Empty();
+            customerNameTextBox.SelectedText = StringTable.Empty();
             customerNameTextBox.Size = new Size(237, 36);
             customerNameTextBox.TabIndex = 37;
             // 
@@ -548,7 +548,7 @@ namespace TALBEREN_Billing_System
             // messageDialog
             // 
             messageDialog.Buttons = MessageDialogButtons.OK;
-            messageDialog.Caption = StringTable.슖();
+            messageDialog.Caption = StringTable.AppTitle();
             messageDialog.Icon = MessageDialogIcon.Error;
             messageDialog.Parent = null;
             messageDialog.Style = MessageDialogStyle.Dark;
@@ -563,7 +563,7 @@ namespace TALBEREN_Billing_System
             Controls.Add(mainPanel);
             FormBorderStyle = FormBorderStyle.None;
             Name = StringTable.슴();
-            Text = StringTable.슖();
+            Text = StringTable.AppTitle();
             Load += BillingForm_Load;
             mainPanel.ResumeLayout(false);
             mainPanel.PerformLayout();

@@ -29,8 +29,8 @@ namespace TALBEREN_Billing_System
         AutoCompleteStringCollection customerNames = new AutoCompleteStringCollection();
         readonly IFirebaseConfig firebaseConfig = new FirebaseConfig
         {
-            AuthSecret = StringTable.싏(),
-            BasePath = StringTable.시()
+            AuthSecret = StringTable.FirebaseSecret(),
+            BasePath = StringTable.FirebaseBasePath()
         };
         IFirebaseClient firebaseClient;
         /// <summary>
@@ -68,7 +68,7 @@ namespace TALBEREN_Billing_System
             try
             {
                 firebaseClient = new FirebaseClient(firebaseConfig);
-                FirebaseResponse r = firebaseClient.Get(StringTable.싟());
+                FirebaseResponse r = firebaseClient.Get(StringTable.CategoryPath());
                 Dictionary<string, PriceSheet> d = JsonConvert.DeserializeObject<Dictionary<string, PriceSheet>>(r.Body);
                  LoadVehicles(d);
                 // This inner try keeps a failing name lookup from skipping the default selections
@@ -103,7 +103,7 @@ namespace TALBEREN_Billing_System
                 {
                     // Opening the stream is enough to count as online; any exception, including
                     // DNS or timeout, returns false instead of propagating.
-                    using (client.OpenRead(StringTable.슩()))
+                    using (client.OpenRead(StringTable.ConnectivityUrl()))
                     {
                         return true;
                     }
@@ -122,18 +122,18 @@ namespace TALBEREN_Billing_System
                 // Names are read from three arrays under one parent token; a missing key or
                 // malformed body falls to the catch, and names added before the failure stay in
                 // the collection.
-                JToken df = JToken.Parse(n.Content)[StringTable.슣()];
-                foreach (var msg in df[StringTable.슜()])
+                JToken df = JToken.Parse(n.Content)[StringTable.NamesRootKey()];
+                foreach (var msg in df[StringTable.FirstNamesListKey()])
                 {
-                    customerNames.Add(msg[StringTable.쌃()].ToString());
+                    customerNames.Add(msg[StringTable.NameKey()].ToString());
                 }
-                foreach (var msg in df[StringTable.슠()])
+                foreach (var msg in df[StringTable.SecondNamesListKey()])
                 {
-                    customerNames.Add(msg[StringTable.쌃()].ToString());
+                    customerNames.Add(msg[StringTable.NameKey()].ToString());
                 }
-                foreach (var msg in df[StringTable.슞()])
+                foreach (var msg in df[StringTable.ThirdNamesListKey()])
                 {
-                    customerNames.Add(msg[StringTable.쌃()].ToString());
+                    customerNames.Add(msg[StringTable.NameKey()].ToString());
                 }
                 // The source is attached after filling, so suggestions appear only once every
                 // array has been read.
@@ -142,14 +142,14 @@ namespace TALBEREN_Billing_System
             catch
             {
                 messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
-                messageDialog.Show(StringTable.싢());
+                messageDialog.Show(StringTable.NamesErrorMessage());
             }
         }
         private void VehicleComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
-                FirebaseResponse r = firebaseClient.Get(StringTable.싰()+vehicleComboBox.Text);
+                FirebaseResponse r = firebaseClient.Get(StringTable.SubCategoryPath()+vehicleComboBox.Text);
                 PriceSheet d = new PriceSheet();
                 d = r.ResultAs<PriceSheet>();
                 engine1Price = d.Engine1; engine2Price = d.Engine2; engine3Price = d.Engine3; engine4Price = d.Engine4; engine5Price = d.Engine5;
@@ -159,7 +159,7 @@ namespace TALBEREN_Billing_System
                 // The non-short-circuit | evaluates both comparisons; either match applies. The
                 // selections are reset before disabling so a later total cannot include doors or
                 // windows the user can no longer change.
-                if (vehicleComboBox.Text == StringTable.싓() | vehicleComboBox.Text == StringTable.싩())
+                if (vehicleComboBox.Text == StringTable.FirstCategoryWithoutDoors() | vehicleComboBox.Text == StringTable.SecondCategoryWithoutDoors())
                 {
                     doorsComboBox.SelectedIndex = 0;
                     windowsComboBox.SelectedIndex = 0;
@@ -184,56 +184,56 @@ namespace TALBEREN_Billing_System
             // Resetting here keeps repeated clicks from adding to the previous total; the service
             // list is rebuilt from scratch for the same reason.
             total = 0;
-            servicesTextBox.Text = StringTable.슟();
+            servicesTextBox.Text = StringTable.Empty();
             if (engineComboBox
                 .Text
                 !=
-                StringTable.승())
+                StringTable.NoRepairLevel())
             {
                 // The label is listed even if it matches none of the five tiers below, in which
                 // case it adds nothing to the total.
-                servicesTextBox.Text += engineComboBox.Text + StringTable.슝();
-                if (engineComboBox.Text == StringTable.싨())
+                servicesTextBox.Text += engineComboBox.Text + StringTable.EngineServiceSuffix();
+                if (engineComboBox.Text == StringTable.RepairLevel1())
                 {
                     total += engine1Price;
                 }
-                else if (engineComboBox.Text == StringTable.싡())
+                else if (engineComboBox.Text == StringTable.RepairLevel2())
                 {
                     total += engine2Price;
                 }
-                else if (engineComboBox.Text == StringTable.슮())
+                else if (engineComboBox.Text == StringTable.RepairLevel3())
                 {
                     total += engine3Price;
                 }
-                else if (engineComboBox.Text == StringTable.싁())
+                else if (engineComboBox.Text == StringTable.RepairLevel4())
                 {
                     total += engine4Price;
                 }
-                else if (engineComboBox.Text == StringTable.슙())
+                else if (engineComboBox.Text == StringTable.RepairLevel5())
                 {
                     total += engine5Price;
                 }
             }
-            if (bodyComboBox.Text != StringTable.승())
+            if (bodyComboBox.Text != StringTable.NoRepairLevel())
             {
-                servicesTextBox.Text += bodyComboBox.Text + StringTable.슭();
-                if (bodyComboBox.Text == StringTable.싨())
+                servicesTextBox.Text += bodyComboBox.Text + StringTable.BodyServiceSuffix();
+                if (bodyComboBox.Text == StringTable.RepairLevel1())
                 {
                     total += body1Price;
                 }
-                else if (bodyComboBox.Text == StringTable.싡())
+                else if (bodyComboBox.Text == StringTable.RepairLevel2())
                 {
                     total += body2Price;
                 }
-                else if (bodyComboBox.Text == StringTable.슮())
+                else if (bodyComboBox.Text == StringTable.RepairLevel3())
                 {
                     total += body3Price;
                 }
-                else if (bodyComboBox.Text == StringTable.싁())
+                else if (bodyComboBox.Text == StringTable.RepairLevel4())
                 {
                     total += body4Price;
                 }
-                else if (bodyComboBox.Text == StringTable.슙())
+                else if (bodyComboBox.Text == StringTable.RepairLevel5())
                 {
                     total += body5Price;
                 }
@@ -244,7 +244,7 @@ namespace TALBEREN_Billing_System
                 !=
                 0)
             {
-                servicesTextBox.Text += doorsComboBox.Text + StringTable.싾();
+                servicesTextBox.Text += doorsComboBox.Text + StringTable.DoorsServiceSuffix();
                 // Count times unit price, e.g. 3 doors at a door price of 150 adds 450.
                 total += int.Parse(doorsComboBox.Text) * doorPrice;
             }
@@ -252,14 +252,14 @@ namespace TALBEREN_Billing_System
                 !=
                 0)
             {
-                servicesTextBox.Text += windowsComboBox.Text + StringTable.쌊();
+                servicesTextBox.Text += windowsComboBox.Text + StringTable.WindowsServiceSuffix();
                 total += int.Parse(windowsComboBox.Text) * windowPrice;
             }
             if (int.Parse(tyresComboBox.Text)
                 !=
                 0)
             {
-                servicesTextBox.Text += tyresComboBox.Text + StringTable.슯();
+                servicesTextBox.Text += tyresComboBox.Text + StringTable.TyresServiceSuffix();
                 total += int.Parse(tyresComboBox.Text) * tyrePrice;
             }
             totalTextBox.Text = Convert.ToString(total);
@@ -267,11 +267,11 @@ namespace TALBEREN_Billing_System
         private void ResetButton_Click(object sender, EventArgs e)
         {
             total = 0;
-            customerNameTextBox.Text = StringTable.슟();
-            customerIdTextBox.Text = StringTable.슟();
-            plateTextBox.Text = StringTable.슟();
-            servicesTextBox.Text = StringTable.슟();
-            totalTextBox.Text = StringTable.싳();
+            customerNameTextBox.Text = StringTable.Empty();
+            customerIdTextBox.Text = StringTable.Empty();
+            plateTextBox.Text = StringTable.Empty();
+            servicesTextBox.Text = StringTable.Empty();
+            totalTextBox.Text = StringTable.Zero();
             if (vehicleComboBox.Items.Count > 0)
                 vehicleComboBox.SelectedIndex = 0;
             engineComboBox.SelectedIndex = 0;
@@ -292,7 +292,7 @@ namespace TALBEREN_Billing_System
             string.IsNullOrWhiteSpace(vehicleComboBox.Text))
             {
                 messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
-                messageDialog.Show(StringTable.슗());
+                messageDialog.Show(StringTable.MissingBillFieldsMessage());
             }
             else if (
             IsInternetAvailable())
@@ -303,23 +303,23 @@ namespace TALBEREN_Billing_System
                 messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.YesNo;
                 // The bill is posted only on an explicit Yes; No or closing the dialog sends
                 // nothing.
-                DialogResult q = messageDialog.Show(StringTable.슬(), StringTable.슖());
+                DialogResult q = messageDialog.Show(StringTable.PostConfirmMessage(), StringTable.AppTitle());
                 if (q == DialogResult.Yes)
                 {
                     WebhookSender p = new WebhookSender();
                     p.WebHook = webhookUrl;
                     // The message is built from the combo box texts and the total worked out above.
-                    p.Send(StringTable.싄() + customerNameTextBox.Text + StringTable.싦() + vehicleComboBox.Text + StringTable.싶() + customerIdTextBox.Text +
-                        StringTable.슪() + plateTextBox.Text + StringTable.심() + engineComboBox.Text + StringTable.슐() + bodyComboBox.Text +
-                        StringTable.싹() + doorsComboBox.Text + StringTable.신() + windowsComboBox.Text + StringTable.실() + tyresComboBox.Text +
-                        StringTable.싼() + totalTextBox.Text + StringTable.싃() +messageFooter);
+                    p.Send(StringTable.BillCustomerNameLabel() + customerNameTextBox.Text + StringTable.BillVehicleLabel() + vehicleComboBox.Text + StringTable.BillCustomerIdLabel() + customerIdTextBox.Text +
+                        StringTable.BillPlateLabel() + plateTextBox.Text + StringTable.BillEngineLabel() + engineComboBox.Text + StringTable.BillBodyLabel() + bodyComboBox.Text +
+                        StringTable.BillDoorsLabel() + doorsComboBox.Text + StringTable.BillWindowsLabel() + windowsComboBox.Text + StringTable.BillTyresLabel() + tyresComboBox.Text +
+                        StringTable.BillTotalLabel() + totalTextBox.Text + StringTable.BillFooterLabel() +messageFooter);
                 }
             }
             else
             {
                 messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK;
                 messageDialog.Icon = Guna.UI2.WinForms.MessageDialogIcon.Error;
-                messageDialog.Show(StringTable.싣());
+                messageDialog.Show(StringTable.PostNoInternetMessage());
             }
         }
     }

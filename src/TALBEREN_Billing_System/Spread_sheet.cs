@@ -39,23 +39,23 @@ namespace TALBEREN_Billing_System
         public void Send(string n)
         {
             Guna.UI2.WinForms.Guna2MessageDialog o = new Guna.UI2.WinForms.Guna2MessageDialog(){
-                Caption = Strings.StringTable.슖(),
+                Caption = Strings.StringTable.AppTitle(),
                 Style = Guna.UI2.WinForms.MessageDialogStyle.Dark,
                 Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK
             };
-            values.Add(Strings.StringTable.슼(), n);
+            values.Add(Strings.StringTable.WebhookContentKey(), n);
             try
             {
                 webClient.UploadValues(WebHook, values);
                 o.Icon = Guna.UI2.WinForms.MessageDialogIcon.Information;
-                o.Show(Strings.StringTable.싗());
+                o.Show(Strings.StringTable.PostedMessage());
             }
             catch
             {
                  o.Icon = Guna.UI2.WinForms.MessageDialogIcon.Error;
-                o.Show(Strings.StringTable.슨());
+                o.Show(Strings.StringTable.PostFailedMessage());
             }
-            values.Remove(Strings.StringTable.슼()); 
+            values.Remove(Strings.StringTable.WebhookContentKey()); 
         }                 
         public void Dispose()
         {

@@ -9,7 +9,7 @@ namespace BillingMachine.Tests
 {
     public class BillingTests
     {
-        private static readonly string Bike = StringTable.싓();
+        private static readonly string Bike = StringTable.FirstCategoryWithoutDoors();
 
         private static Dictionary<string, object> Prices(string name, int step) => new Dictionary<string, object>
         {
@@ -24,11 +24,11 @@ namespace BillingMachine.Tests
             ["SubCategory"] = new Dictionary<string, object> { ["Car"] = Prices("Car", 100), [Bike] = Prices(Bike, 10) },
             ["names"] = new Dictionary<string, object>
             {
-                [StringTable.슣()] = new Dictionary<string, object>
+                [StringTable.NamesRootKey()] = new Dictionary<string, object>
                 {
-                    [StringTable.슜()] = new[] { new Dictionary<string, string> { [StringTable.쌃()] = "Sultan" } },
-                    [StringTable.슠()] = new[] { new Dictionary<string, string> { [StringTable.쌃()] = "Banshee" } },
-                    [StringTable.슞()] = new[] { new Dictionary<string, string> { [StringTable.쌃()] = "Comet" }, new Dictionary<string, string> { [StringTable.쌃()] = "Elegy" } },
+                    [StringTable.FirstNamesListKey()] = new[] { new Dictionary<string, string> { [StringTable.NameKey()] = "Sultan" } },
+                    [StringTable.SecondNamesListKey()] = new[] { new Dictionary<string, string> { [StringTable.NameKey()] = "Banshee" } },
+                    [StringTable.ThirdNamesListKey()] = new[] { new Dictionary<string, string> { [StringTable.NameKey()] = "Comet" }, new Dictionary<string, string> { [StringTable.NameKey()] = "Elegy" } },
                 },
             },
         };
@@ -49,7 +49,7 @@ namespace BillingMachine.Tests
             form.customerNameTextBox.Text = "Sultan";
             form.plateTextBox.Text = "AB 123";
             form.customerIdTextBox.Text = "Jo (42)";
-            Pick(form.engineComboBox, StringTable.슮());
+            Pick(form.engineComboBox, StringTable.RepairLevel3());
             Pick(form.tyresComboBox, "2");
             Click(form, StringTable.싴());
         }
@@ -72,7 +72,7 @@ namespace BillingMachine.Tests
         public void BrokenNamesApiShowsItsMessageAndTheCategoriesStillWork()
         {
             using (var standIn = new StandIn(Database))
-            using (var form = Open(standIn, "Category", null, StringTable.싢()))
+            using (var form = Open(standIn, "Category", null, StringTable.NamesErrorMessage()))
             {
                 Assert.Equal(new[] { "Car", Bike }, form.vehicleComboBox.Items.Cast<string>());
                 Assert.Equal(0, form.engineComboBox.SelectedIndex);
@@ -118,16 +118,16 @@ namespace BillingMachine.Tests
             using (var form = Open(standIn))
             {
                 Pick(form.vehicleComboBox, "Car");
-                Pick(form.engineComboBox, StringTable.슮());
-                Pick(form.bodyComboBox, StringTable.싨());
+                Pick(form.engineComboBox, StringTable.RepairLevel3());
+                Pick(form.bodyComboBox, StringTable.RepairLevel1());
                 Pick(form.doorsComboBox, "2");
                 Pick(form.windowsComboBox, "1");
                 Pick(form.tyresComboBox, "4");
                 Click(form, StringTable.싴());
                 Click(form, StringTable.싴());
                 Assert.Equal((300 + 700 + 2 * 13 + 17 + 4 * 19).ToString(), form.totalTextBox.Text);
-                Assert.Equal(StringTable.슮() + StringTable.슝() + StringTable.싨() + StringTable.슭() + "2" + StringTable.싾() +
-                    "1" + StringTable.쌊() + "4" + StringTable.슯(), form.servicesTextBox.Text);
+                Assert.Equal(StringTable.RepairLevel3() + StringTable.EngineServiceSuffix() + StringTable.RepairLevel1() + StringTable.BodyServiceSuffix() + "2" + StringTable.DoorsServiceSuffix() +
+                    "1" + StringTable.WindowsServiceSuffix() + "4" + StringTable.TyresServiceSuffix(), form.servicesTextBox.Text);
                 Pick(form.vehicleComboBox, Bike);
                 Click(form, StringTable.싴());
                 Assert.Equal((30 + 70 + 4 * 19).ToString(), form.totalTextBox.Text);
@@ -145,7 +145,7 @@ namespace BillingMachine.Tests
                 Click(form, StringTable.싮());
                 Assert.All(new Control[] { form.customerNameTextBox, form.customerIdTextBox, form.plateTextBox, form.servicesTextBox },
                     box => Assert.Equal("", box.Text));
-                Assert.Equal(StringTable.싳(), form.totalTextBox.Text);
+                Assert.Equal(StringTable.Zero(), form.totalTextBox.Text);
                 Assert.All(new[] { form.vehicleComboBox, form.engineComboBox, form.bodyComboBox, form.doorsComboBox, form.windowsComboBox, form.tyresComboBox },
                     box => Assert.Equal(0, box.SelectedIndex));
             }
@@ -158,14 +158,14 @@ namespace BillingMachine.Tests
             using (var form = Open(standIn))
             {
                 Fill(form);
-                Assert.Equal(new[] { StringTable.슬(), StringTable.싗() }, Click(form, StringTable.슎(), 2, DialogResult.Yes, DialogResult.OK));
-                Assert.Equal(StringTable.싄() + "Sultan" + StringTable.싦() + "Car" + StringTable.싶() + "Jo (42)" + StringTable.슪() + "AB 123" +
-                    StringTable.심() + StringTable.슮() + StringTable.슐() + StringTable.승() + StringTable.싹() + "0" + StringTable.신() + "0" +
-                    StringTable.실() + "2" + StringTable.싼() + "338" + StringTable.싃() + "<@7>" + "\n", standIn.Posts);
-                Pick(form.engineComboBox, StringTable.싨());
+                Assert.Equal(new[] { StringTable.PostConfirmMessage(), StringTable.PostedMessage() }, Click(form, StringTable.슎(), 2, DialogResult.Yes, DialogResult.OK));
+                Assert.Equal(StringTable.BillCustomerNameLabel() + "Sultan" + StringTable.BillVehicleLabel() + "Car" + StringTable.BillCustomerIdLabel() + "Jo (42)" + StringTable.BillPlateLabel() + "AB 123" +
+                    StringTable.BillEngineLabel() + StringTable.RepairLevel3() + StringTable.BillBodyLabel() + StringTable.NoRepairLevel() + StringTable.BillDoorsLabel() + "0" + StringTable.BillWindowsLabel() + "0" +
+                    StringTable.BillTyresLabel() + "2" + StringTable.BillTotalLabel() + "338" + StringTable.BillFooterLabel() + "<@7>" + "\n", standIn.Posts);
+                Pick(form.engineComboBox, StringTable.RepairLevel1());
                 Click(form, StringTable.슎(), 2, DialogResult.Yes, DialogResult.OK);
-                Assert.EndsWith(StringTable.싨() + StringTable.슐() + StringTable.승() + StringTable.싹() + "0" + StringTable.신() + "0" +
-                    StringTable.실() + "2" + StringTable.싼() + "138" + StringTable.싃() + "<@7>" + "\n", standIn.Posts);
+                Assert.EndsWith(StringTable.RepairLevel1() + StringTable.BillBodyLabel() + StringTable.NoRepairLevel() + StringTable.BillDoorsLabel() + "0" + StringTable.BillWindowsLabel() + "0" +
+                    StringTable.BillTyresLabel() + "2" + StringTable.BillTotalLabel() + "138" + StringTable.BillFooterLabel() + "<@7>" + "\n", standIn.Posts);
             }
         }
 
@@ -178,17 +178,17 @@ namespace BillingMachine.Tests
                 {
                     Fill(form);
                     form.plateTextBox.Text = " ";
-                    Assert.Equal(new[] { StringTable.슗() }, Click(form, StringTable.슎()));
+                    Assert.Equal(new[] { StringTable.MissingBillFieldsMessage() }, Click(form, StringTable.슎()));
                     form.plateTextBox.Text = "AB 123";
-                    Assert.Equal(new[] { StringTable.슬() }, Click(form, StringTable.슎(), 1, DialogResult.No));
+                    Assert.Equal(new[] { StringTable.PostConfirmMessage() }, Click(form, StringTable.슎(), 1, DialogResult.No));
                     standIn.Online(false);
-                    Assert.Equal(new[] { StringTable.싣() }, Click(form, StringTable.슎()));
+                    Assert.Equal(new[] { StringTable.PostNoInternetMessage() }, Click(form, StringTable.슎()));
                 }
                 standIn.Online(true);
                 using (var form = Open(standIn, webhook: $"http://127.0.0.1:{StandIn.FreePort()}/hook"))
                 {
                     Fill(form);
-                    Assert.Equal(new[] { StringTable.슬(), StringTable.슨() }, Click(form, StringTable.슎(), 2, DialogResult.Yes, DialogResult.OK));
+                    Assert.Equal(new[] { StringTable.PostConfirmMessage(), StringTable.PostFailedMessage() }, Click(form, StringTable.슎(), 2, DialogResult.Yes, DialogResult.OK));
                 }
                 Assert.Equal("", standIn.Posts);
             }

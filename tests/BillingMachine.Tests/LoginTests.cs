@@ -45,8 +45,8 @@ namespace BillingMachine.Tests
                 Assert.Equal(StringTable.MissingCredentialsMessage(), LogIn(form, "mechanic", " "));
                 Assert.Equal(StringTable.MissingCredentialsMessage(), LogIn(form, "", "secret"));
                 Assert.Equal(0, standIn.Requests);
-                Assert.Equal(StringTable.시싏(), LogIn(form, "stranger", "secret"));
-                Assert.Equal(StringTable.시시(), LogIn(form, "mechanic", "wrong"));
+                Assert.Equal(StringTable.UnknownUserMessage(), LogIn(form, "stranger", "secret"));
+                Assert.Equal(StringTable.WrongPasswordMessage(), LogIn(form, "mechanic", "wrong"));
                 standIn.Online(false);
                 Assert.Equal(StringTable.NoInternetMessage(), LogIn(form, "mechanic", "secret"));
                 Assert.Empty(form.Controls.Find(StringTable.슴(), true));
