@@ -10,14 +10,14 @@ namespace TALBEREN_Billing_System
 
         public static void ShowMessage()
         {
-            Guna.UI2.WinForms.Guna2MessageDialog r = new Guna.UI2.WinForms.Guna2MessageDialog()
+            Guna.UI2.WinForms.Guna2MessageDialog dialog = new Guna.UI2.WinForms.Guna2MessageDialog()
             {
                 Caption = Strings.StringTable.AppTitle(),
                 Style = Guna.UI2.WinForms.MessageDialogStyle.Dark,
                 Icon = Guna.UI2.WinForms.MessageDialogIcon.Error,
                 Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK,
             };
-            r.Show(message);
+            dialog.Show(message);
         }
         public static bool Verify(Account entered, Account stored)
         {

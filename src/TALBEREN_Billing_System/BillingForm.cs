@@ -49,11 +49,11 @@ namespace TALBEREN_Billing_System
         /// Only each entry's Name is listed, in dictionary enumeration order; the key is not kept,
         /// and later lookups go by the displayed name.
         /// </summary>
-        public void LoadVehicles(Dictionary<string, PriceSheet> n)
+        public void LoadVehicles(Dictionary<string, PriceSheet> categories)
         {
-            foreach (var zx in n)
+            foreach (var category in categories)
             {
-                vehicleComboBox.Items.Add(zx.Value.Name);
+                vehicleComboBox.Items.Add(category.Value.Name);
             }
         }
 		private void BillingForm_Load(object sender, EventArgs e)
@@ -68,20 +68,17 @@ namespace TALBEREN_Billing_System
             try
             {
                 firebaseClient = new FirebaseClient(firebaseConfig);
-                FirebaseResponse r = firebaseClient.Get(StringTable.CategoryPath());
-                Dictionary<string, PriceSheet> d = JsonConvert.DeserializeObject<Dictionary<string, PriceSheet>>(r.Body);
-                 LoadVehicles(d);
+                FirebaseResponse response = firebaseClient.Get(StringTable.CategoryPath());
+                Dictionary<string, PriceSheet> categories = JsonConvert.DeserializeObject<Dictionary<string, PriceSheet>>(response.Body);
+                 LoadVehicles(categories);
                 // This inner try keeps a failing name lookup from skipping the default selections
                 // below, so the vehicle list still works without suggestions.
                 try
                 {
-                    RestClient c = new RestClient();
-                    RestRequest f = new RestRequest(namesApiUrl,Method.Get)
-                    {
-                        Method = Method.Get
-                    };
-                    RestResponse u = c.Execute(f);
-                     LoadAutoComplete(u);
+                    RestClient client = new RestClient();
+                    RestRequest request = new RestRequest(namesApiUrl,Method.Get);
+                    RestResponse namesResponse = client.Execute(request);
+                     LoadAutoComplete(namesResponse);
                 }
                 catch (Exception ex)
                 {
@@ -115,25 +112,25 @@ namespace TALBEREN_Billing_System
             }
         }
 
-		private void LoadAutoComplete(RestResponse n)
+		private void LoadAutoComplete(RestResponse response)
         {
             try
             {
                 // Names are read from three arrays under one parent token; a missing key or
                 // malformed body falls to the catch, and names added before the failure stay in
                 // the collection.
-                JToken df = JToken.Parse(n.Content)[StringTable.NamesRootKey()];
-                foreach (var msg in df[StringTable.FirstNamesListKey()])
+                JToken names = JToken.Parse(response.Content)[StringTable.NamesRootKey()];
+                foreach (var entry in names[StringTable.FirstNamesListKey()])
                 {
-                    customerNames.Add(msg[StringTable.NameKey()].ToString());
+                    customerNames.Add(entry[StringTable.NameKey()].ToString());
                 }
-                foreach (var msg in df[StringTable.SecondNamesListKey()])
+                foreach (var entry in names[StringTable.SecondNamesListKey()])
                 {
-                    customerNames.Add(msg[StringTable.NameKey()].ToString());
+                    customerNames.Add(entry[StringTable.NameKey()].ToString());
                 }
-                foreach (var msg in df[StringTable.ThirdNamesListKey()])
+                foreach (var entry in names[StringTable.ThirdNamesListKey()])
                 {
-                    customerNames.Add(msg[StringTable.NameKey()].ToString());
+                    customerNames.Add(entry[StringTable.NameKey()].ToString());
                 }
                 // The source is attached after filling, so suggestions appear only once every
                 // array has been read.
@@ -149,12 +146,11 @@ namespace TALBEREN_Billing_System
         {
             try
             {
-                FirebaseResponse r = firebaseClient.Get(StringTable.SubCategoryPath()+vehicleComboBox.Text);
-                PriceSheet d = new PriceSheet();
-                d = r.ResultAs<PriceSheet>();
-                engine1Price = d.Engine1; engine2Price = d.Engine2; engine3Price = d.Engine3; engine4Price = d.Engine4; engine5Price = d.Engine5;
-                body1Price = d.Body1; body2Price = d.Body2; body3Price = d.Body3; body4Price = d.Body4; body5Price = d.Body5;
-                doorPrice = d.Door; windowPrice = d.Window; tyrePrice = d.Tyre;
+                FirebaseResponse response = firebaseClient.Get(StringTable.SubCategoryPath()+vehicleComboBox.Text);
+                PriceSheet prices = response.ResultAs<PriceSheet>();
+                engine1Price = prices.Engine1; engine2Price = prices.Engine2; engine3Price = prices.Engine3; engine4Price = prices.Engine4; engine5Price = prices.Engine5;
+                body1Price = prices.Body1; body2Price = prices.Body2; body3Price = prices.Body3; body4Price = prices.Body4; body5Price = prices.Body5;
+                doorPrice = prices.Door; windowPrice = prices.Window; tyrePrice = prices.Tyre;
                 engineComboBox.Enabled = true; bodyComboBox.Enabled = true; doorsComboBox.Enabled = true; windowsComboBox.Enabled = true; tyresComboBox.Enabled = true;
                 // The non-short-circuit | evaluates both comparisons; either match applies. The
                 // selections are reset before disabling so a later total cannot include doors or
@@ -303,13 +299,13 @@ namespace TALBEREN_Billing_System
                 messageDialog.Buttons = Guna.UI2.WinForms.MessageDialogButtons.YesNo;
                 // The bill is posted only on an explicit Yes; No or closing the dialog sends
                 // nothing.
-                DialogResult q = messageDialog.Show(StringTable.PostConfirmMessage(), StringTable.AppTitle());
-                if (q == DialogResult.Yes)
+                DialogResult answer = messageDialog.Show(StringTable.PostConfirmMessage(), StringTable.AppTitle());
+                if (answer == DialogResult.Yes)
                 {
-                    WebhookSender p = new WebhookSender();
-                    p.WebHook = webhookUrl;
+                    WebhookSender webhookSender = new WebhookSender();
+                    webhookSender.WebHook = webhookUrl;
                     // The message is built from the combo box texts and the total worked out above.
-                    p.Send(StringTable.BillCustomerNameLabel() + customerNameTextBox.Text + StringTable.BillVehicleLabel() + vehicleComboBox.Text + StringTable.BillCustomerIdLabel() + customerIdTextBox.Text +
+                    webhookSender.Send(StringTable.BillCustomerNameLabel() + customerNameTextBox.Text + StringTable.BillVehicleLabel() + vehicleComboBox.Text + StringTable.BillCustomerIdLabel() + customerIdTextBox.Text +
                         StringTable.BillPlateLabel() + plateTextBox.Text + StringTable.BillEngineLabel() + engineComboBox.Text + StringTable.BillBodyLabel() + bodyComboBox.Text +
                         StringTable.BillDoorsLabel() + doorsComboBox.Text + StringTable.BillWindowsLabel() + windowsComboBox.Text + StringTable.BillTyresLabel() + tyresComboBox.Text +
                         StringTable.BillTotalLabel() + totalTextBox.Text + StringTable.BillFooterLabel() +messageFooter);

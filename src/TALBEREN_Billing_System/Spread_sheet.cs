@@ -36,24 +36,24 @@ namespace TALBEREN_Billing_System
             webClient = new WebClient();
         }
 
-        public void Send(string n)
+        public void Send(string message)
         {
-            Guna.UI2.WinForms.Guna2MessageDialog o = new Guna.UI2.WinForms.Guna2MessageDialog(){
+            Guna.UI2.WinForms.Guna2MessageDialog dialog = new Guna.UI2.WinForms.Guna2MessageDialog(){
                 Caption = Strings.StringTable.AppTitle(),
                 Style = Guna.UI2.WinForms.MessageDialogStyle.Dark,
                 Buttons = Guna.UI2.WinForms.MessageDialogButtons.OK
             };
-            values.Add(Strings.StringTable.WebhookContentKey(), n);
+            values.Add(Strings.StringTable.WebhookContentKey(), message);
             try
             {
                 webClient.UploadValues(WebHook, values);
-                o.Icon = Guna.UI2.WinForms.MessageDialogIcon.Information;
-                o.Show(Strings.StringTable.PostedMessage());
+                dialog.Icon = Guna.UI2.WinForms.MessageDialogIcon.Information;
+                dialog.Show(Strings.StringTable.PostedMessage());
             }
             catch
             {
-                 o.Icon = Guna.UI2.WinForms.MessageDialogIcon.Error;
-                o.Show(Strings.StringTable.PostFailedMessage());
+                 dialog.Icon = Guna.UI2.WinForms.MessageDialogIcon.Error;
+                dialog.Show(Strings.StringTable.PostFailedMessage());
             }
             values.Remove(Strings.StringTable.WebhookContentKey()); 
         }                 
