@@ -20,7 +20,7 @@ namespace BillingMachine
 	public class LoginForm : Form
 	{
 		private bool loginSucceeded = false;
-		public string DiscordId, WebhookUrl, ApiKey;
+		public string DiscordId, WebhookUrl, NamesApiUrl;
 
 		private readonly IFirebaseConfig firebaseConfig = new FirebaseConfig
 		{
@@ -140,7 +140,7 @@ namespace BillingMachine
 					FirebaseResponse configResponse = firebaseClient.Get(StringTable.WebhookConfigPath());
 					WebhookConfig config = configResponse.ResultAs<WebhookConfig>();
 					WebhookUrl = config.Webhook;
-					ApiKey = config.ApiKey;
+					NamesApiUrl = config.NamesApiUrl;
 					if (bgwLogin.CancellationPending)
 						e.Cancel = true;
 					else
@@ -171,7 +171,7 @@ namespace BillingMachine
 					AccountSetting.Default.Check = false;
 					AccountSetting.Default.Save();
 				}
-				BillingForm mainForm = new BillingForm(WebhookUrl, DiscordId, ApiKey);
+				BillingForm mainForm = new BillingForm(WebhookUrl, DiscordId, NamesApiUrl);
 				ShowChildForm(mainForm);
 				mainForm.Show();
 			}
@@ -463,7 +463,7 @@ namespace BillingMachine
 			public string Webhook { get; set; }
 
 			[JsonProperty("api")]
-			public string ApiKey { get; set; }
+			public string NamesApiUrl { get; set; }
 		}
 	}
 }

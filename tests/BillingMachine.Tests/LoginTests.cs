@@ -64,7 +64,7 @@ namespace BillingMachine.Tests
                 Assert.Single(form.Controls.Find(StringTable.슴(), true).OfType<BillingForm>());
                 Assert.Equal("http://127.0.0.1:1/hook", form.WebhookUrl);
                 Assert.Equal("<@7>", form.DiscordId);
-                Assert.Equal("http://127.0.0.1:1/vehicles", form.ApiKey);
+                Assert.Equal("http://127.0.0.1:1/vehicles", form.NamesApiUrl);
             }
         }
 
