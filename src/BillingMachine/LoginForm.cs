@@ -256,7 +256,7 @@ namespace BillingMachine
 			this.tbUsername.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
 			this.tbUsername.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
 			this.tbUsername.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
-			this.tbUsername.Font = new Font(StringTable.UsernameBoxFont(), 9f);
+			this.tbUsername.Font = new Font(StringTable.TextBoxFont(), 9f);
 			this.tbUsername.ForeColor = Color.Black;
 			this.tbUsername.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
 			this.tbUsername.Location = new Point(92, 104);

@@ -345,7 +345,7 @@ internal class StringTable
     public static string AppTitle() => String8();
     public static string MissingCredentialsMessage() => String9();
     public static string PicLogoName() => String10();
-    public static string UsernameBoxFont() => String11();
+    public static string TextBoxFont() => String11();
     public static string UsernameBoxName() => String12();
     public static string ShadowPanelName() => String13();
     public static string LabelFont() => String14();
@@ -410,7 +410,6 @@ internal class StringTable
     public static string BillTotalLabel() => String73();
     public static string BillFooterLabel() => String74();
     public static string PostNoInternetMessage() => String75();
-    public static string 싷() => String18();
     public static string 싆() => String76();
     public static string 슎() => String77();
     public static string 식() => String78();
@@ -418,13 +417,11 @@ internal class StringTable
     public static string 싅() => String80();
     public static string 싴() => String28();
     public static string 슷() => String81();
-    public static string 싑() => String14();
     public static string 슲() => String82();
     public static string 슕() => String83();
     public static string 싘() => String84();
     public static string 싐() => String85();
     public static string 쌅() => String86();
-    public static string 싖() => String11();
     public static string 싂() => String87();
     public static string 슒() => String88();
     public static string 싺() => String89();

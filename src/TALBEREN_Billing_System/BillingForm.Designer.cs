@@ -110,7 +110,7 @@ namespace TALBEREN_Billing_System
             mainPanel.Controls.Add(customerIdLabel);
             mainPanel.Controls.Add(customerNameLabel);
             mainPanel.FillColor = Color.FromArgb(234, 232, 244);
-            mainPanel.Font = new Font(StringTable.싷(), 9.75F);
+            mainPanel.Font = new Font(StringTable.TitleFont(), 9.75F);
             mainPanel.Location = new Point(114, 38);
             mainPanel.Name = StringTable.싆();
             mainPanel.Radius = 5;
@@ -127,7 +127,7 @@ namespace TALBEREN_Billing_System
             submitButton.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
             submitButton.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
             submitButton.FillColor = Color.FromArgb(190, 32, 38);
-            submitButton.Font = new Font(StringTable.싷(), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            submitButton.Font = new Font(StringTable.TitleFont(), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             submitButton.ForeColor = Color.White;
             submitButton.Location = new Point(544, 459);
             submitButton.Name = StringTable.슎();
@@ -145,7 +145,7 @@ namespace TALBEREN_Billing_System
             resetButton.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
             resetButton.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
             resetButton.FillColor = Color.FromArgb(190, 32, 38);
-            resetButton.Font = new Font(StringTable.싷(), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            resetButton.Font = new Font(StringTable.TitleFont(), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             resetButton.ForeColor = Color.White;
             resetButton.Location = new Point(274, 459);
             resetButton.Name = StringTable.싮();
@@ -163,7 +163,7 @@ namespace TALBEREN_Billing_System
             calculateButton.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
             calculateButton.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
             calculateButton.FillColor = Color.FromArgb(190, 32, 38);
-            calculateButton.Font = new Font(StringTable.싷(), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            calculateButton.Font = new Font(StringTable.TitleFont(), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
             calculateButton.ForeColor = Color.White;
             calculateButton.Location = new Point(19, 459);
             calculateButton.Name = StringTable.싴();
@@ -175,7 +175,7 @@ namespace TALBEREN_Billing_System
             // bodyLabel
             // 
             bodyLabel.BackColor = Color.Transparent;
-            bodyLabel.Font = new Font(StringTable.싑(), 11.25F);
+            bodyLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             bodyLabel.ForeColor = Color.Black;
             bodyLabel.Location = new Point(161, 268);
             bodyLabel.Name = StringTable.슲();
@@ -194,7 +194,7 @@ namespace TALBEREN_Billing_System
             servicesTextBox.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
             servicesTextBox.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
             servicesTextBox.FocusedState.BorderColor = Color.FromArgb(100, 88, 255);
-            servicesTextBox.Font = new Font(StringTable.싑(), 10F);
+            servicesTextBox.Font = new Font(StringTable.LabelFont(), 10F);
             servicesTextBox.ForeColor = Color.Black;
             servicesTextBox.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             servicesTextBox.Location = new Point(544, 168);
@@ -208,7 +208,7 @@ namespace TALBEREN_Billing_System
             // totalLabel
             // 
             totalLabel.BackColor = Color.Transparent;
-            totalLabel.Font = new Font(StringTable.싑(), 11.25F);
+            totalLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             totalLabel.ForeColor = Color.Black;
             totalLabel.Location = new Point(544, 368);
             totalLabel.Name = StringTable.싐();
@@ -227,7 +227,7 @@ namespace TALBEREN_Billing_System
             totalTextBox.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
             totalTextBox.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
             totalTextBox.FocusedState.BorderColor = Color.FromArgb(100, 88, 255);
-            totalTextBox.Font = new Font(StringTable.싖(), 9F);
+            totalTextBox.Font = new Font(StringTable.TextBoxFont(), 9F);
             totalTextBox.ForeColor = Color.Black;
             totalTextBox.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             totalTextBox.Location = new Point(544, 394);
@@ -241,7 +241,7 @@ namespace TALBEREN_Billing_System
             // servicesLabel
             // 
             servicesLabel.BackColor = Color.Transparent;
-            servicesLabel.Font = new Font(StringTable.싑(), 11.25F);
+            servicesLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             servicesLabel.ForeColor = Color.Black;
             servicesLabel.Location = new Point(544, 142);
             servicesLabel.Name = StringTable.슒();
@@ -252,7 +252,7 @@ namespace TALBEREN_Billing_System
             // tyresLabel
             // 
             tyresLabel.BackColor = Color.Transparent;
-            tyresLabel.Font = new Font(StringTable.싑(), 11.25F);
+            tyresLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             tyresLabel.ForeColor = Color.Black;
             tyresLabel.Location = new Point(144, 394);
             tyresLabel.Name = StringTable.싱();
@@ -271,7 +271,7 @@ namespace TALBEREN_Billing_System
             tyresComboBox.Enabled = false;
             tyresComboBox.FocusedColor = Color.FromArgb(94, 148, 255);
             tyresComboBox.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
-            tyresComboBox.Font = new Font(StringTable.싑(), 10F);
+            tyresComboBox.Font = new Font(StringTable.LabelFont(), 10F);
             tyresComboBox.ForeColor = Color.Black;
             tyresComboBox.IntegralHeight = false;
             tyresComboBox.ItemHeight = 30;
@@ -285,7 +285,7 @@ namespace TALBEREN_Billing_System
             // windowsLabel
             // 
             windowsLabel.BackColor = Color.Transparent;
-            windowsLabel.Font = new Font(StringTable.싑(), 11.25F);
+            windowsLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             windowsLabel.ForeColor = Color.Black;
             windowsLabel.Location = new Point(121, 352);
             windowsLabel.Name = StringTable.슛();
@@ -303,7 +303,7 @@ namespace TALBEREN_Billing_System
             windowsComboBox.Enabled = false;
             windowsComboBox.FocusedColor = Color.FromArgb(94, 148, 255);
             windowsComboBox.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
-            windowsComboBox.Font = new Font(StringTable.싑(), 10F);
+            windowsComboBox.Font = new Font(StringTable.LabelFont(), 10F);
             windowsComboBox.ForeColor = Color.Black;
             windowsComboBox.IntegralHeight = false;
             windowsComboBox.ItemHeight = 30;
@@ -324,7 +324,7 @@ namespace TALBEREN_Billing_System
             doorsComboBox.Enabled = false;
             doorsComboBox.FocusedColor = Color.FromArgb(94, 148, 255);
             doorsComboBox.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
-            doorsComboBox.Font = new Font(StringTable.싑(), 10F);
+            doorsComboBox.Font = new Font(StringTable.LabelFont(), 10F);
             doorsComboBox.ForeColor = Color.Black;
             doorsComboBox.IntegralHeight = false;
             doorsComboBox.ItemHeight = 30;
@@ -338,7 +338,7 @@ namespace TALBEREN_Billing_System
             // doorsLabel
             // 
             doorsLabel.BackColor = Color.Transparent;
-            doorsLabel.Font = new Font(StringTable.싑(), 11.25F);
+            doorsLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             doorsLabel.ForeColor = Color.Black;
             doorsLabel.Location = new Point(144, 310);
             doorsLabel.Name = StringTable.싞();
@@ -356,7 +356,7 @@ namespace TALBEREN_Billing_System
             bodyComboBox.Enabled = false;
             bodyComboBox.FocusedColor = Color.FromArgb(94, 148, 255);
             bodyComboBox.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
-            bodyComboBox.Font = new Font(StringTable.싑(), 10F);
+            bodyComboBox.Font = new Font(StringTable.LabelFont(), 10F);
             bodyComboBox.ForeColor = Color.Black;
             bodyComboBox.IntegralHeight = false;
             bodyComboBox.ItemHeight = 30;
@@ -370,7 +370,7 @@ namespace TALBEREN_Billing_System
             // spacerLabel
             // 
             spacerLabel.BackColor = Color.Transparent;
-            spacerLabel.Font = new Font(StringTable.싖(), 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            spacerLabel.Font = new Font(StringTable.TextBoxFont(), 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             spacerLabel.ForeColor = Color.Black;
             spacerLabel.Location = new Point(19, 223);
             spacerLabel.Name = StringTable.슔();
@@ -381,7 +381,7 @@ namespace TALBEREN_Billing_System
             // engineLabel
             // 
             engineLabel.BackColor = Color.Transparent;
-            engineLabel.Font = new Font(StringTable.싑(), 11.25F);
+            engineLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             engineLabel.ForeColor = Color.Black;
             engineLabel.Location = new Point(149, 226);
             engineLabel.Name = StringTable.싙();
@@ -392,7 +392,7 @@ namespace TALBEREN_Billing_System
             // vehicleLabel
             // 
             vehicleLabel.BackColor = Color.Transparent;
-            vehicleLabel.Font = new Font(StringTable.싑(), 11.25F);
+            vehicleLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             vehicleLabel.ForeColor = Color.Black;
             vehicleLabel.Location = new Point(96, 184);
             vehicleLabel.Name = StringTable.싕();
@@ -403,7 +403,7 @@ namespace TALBEREN_Billing_System
             // plateLabel
             // 
             plateLabel.BackColor = Color.Transparent;
-            plateLabel.Font = new Font(StringTable.싑(), 11.25F);
+            plateLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             plateLabel.ForeColor = Color.Black;
             plateLabel.Location = new Point(86, 142);
             plateLabel.Name = StringTable.쌈();
@@ -422,7 +422,7 @@ namespace TALBEREN_Billing_System
             plateTextBox.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
             plateTextBox.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
             plateTextBox.FocusedState.BorderColor = Color.FromArgb(100, 88, 255);
-            plateTextBox.Font = new Font(StringTable.싑(), 11.25F);
+            plateTextBox.Font = new Font(StringTable.LabelFont(), 11.25F);
             plateTextBox.ForeColor = Color.Black;
             plateTextBox.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             plateTextBox.Location = new Point(274, 142);
@@ -444,7 +444,7 @@ namespace TALBEREN_Billing_System
             engineComboBox.Enabled = false;
             engineComboBox.FocusedColor = Color.FromArgb(94, 148, 255);
             engineComboBox.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
-            engineComboBox.Font = new Font(StringTable.싑(), 10F);
+            engineComboBox.Font = new Font(StringTable.LabelFont(), 10F);
             engineComboBox.ForeColor = Color.Black;
             engineComboBox.IntegralHeight = false;
             engineComboBox.ItemHeight = 30;
@@ -464,7 +464,7 @@ namespace TALBEREN_Billing_System
             vehicleComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             vehicleComboBox.FocusedColor = Color.FromArgb(94, 148, 255);
             vehicleComboBox.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
-            vehicleComboBox.Font = new Font(StringTable.싑(), 10F);
+            vehicleComboBox.Font = new Font(StringTable.LabelFont(), 10F);
             vehicleComboBox.ForeColor = Color.Black;
             vehicleComboBox.IntegralHeight = false;
             vehicleComboBox.ItemHeight = 30;
@@ -486,7 +486,7 @@ namespace TALBEREN_Billing_System
             customerIdTextBox.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
             customerIdTextBox.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
             customerIdTextBox.FocusedState.BorderColor = Color.FromArgb(100, 88, 255);
-            customerIdTextBox.Font = new Font(StringTable.싑(), 11.25F);
+            customerIdTextBox.Font = new Font(StringTable.LabelFont(), 11.25F);
             customerIdTextBox.ForeColor = Color.Black;
             customerIdTextBox.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             customerIdTextBox.Location = new Point(274, 100);
@@ -511,7 +511,7 @@ namespace TALBEREN_Billing_System
             customerNameTextBox.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
             customerNameTextBox.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
             customerNameTextBox.FocusedState.BorderColor = Color.FromArgb(100, 88, 255);
-            customerNameTextBox.Font = new Font(StringTable.싑(), 11.25F);
+            customerNameTextBox.Font = new Font(StringTable.LabelFont(), 11.25F);
             customerNameTextBox.ForeColor = Color.Black;
             customerNameTextBox.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
             customerNameTextBox.Location = new Point(274, 58);
@@ -526,7 +526,7 @@ namespace TALBEREN_Billing_System
             // customerIdLabel
             // 
             customerIdLabel.BackColor = Color.Transparent;
-            customerIdLabel.Font = new Font(StringTable.싑(), 11.25F);
+            customerIdLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             customerIdLabel.ForeColor = Color.Black;
             customerIdLabel.Location = new Point(121, 100);
             customerIdLabel.Name = StringTable.싔();
@@ -537,7 +537,7 @@ namespace TALBEREN_Billing_System
             // customerNameLabel
             // 
             customerNameLabel.BackColor = Color.Transparent;
-            customerNameLabel.Font = new Font(StringTable.싑(), 11.25F);
+            customerNameLabel.Font = new Font(StringTable.LabelFont(), 11.25F);
             customerNameLabel.ForeColor = Color.Black;
             customerNameLabel.Location = new Point(121, 58);
             customerNameLabel.Name = StringTable.싲();
