@@ -9,7 +9,7 @@ namespace BillingMachine.Tests
 {
     public class BillingTests
     {
-        private static readonly string Bike = StringTable.FirstCategoryWithoutDoors();
+        private static readonly string CategoryWithoutDoors = StringTable.FirstCategoryWithoutDoors();
 
         private static Dictionary<string, object> Prices(string name, int step) => new Dictionary<string, object>
         {
@@ -20,8 +20,8 @@ namespace BillingMachine.Tests
 
         private static readonly object Database = new Dictionary<string, object>
         {
-            ["Category"] = new Dictionary<string, object> { ["car"] = new { Name = "Car" }, ["bike"] = new { Name = Bike } },
-            ["SubCategory"] = new Dictionary<string, object> { ["Car"] = Prices("Car", 100), [Bike] = Prices(Bike, 10) },
+            ["Category"] = new Dictionary<string, object> { ["car"] = new { Name = "Car" }, ["nodoors"] = new { Name = CategoryWithoutDoors } },
+            ["SubCategory"] = new Dictionary<string, object> { ["Car"] = Prices("Car", 100), [CategoryWithoutDoors] = Prices(CategoryWithoutDoors, 10) },
             ["names"] = new Dictionary<string, object>
             {
                 [StringTable.NamesRootKey()] = new Dictionary<string, object>
@@ -63,7 +63,7 @@ namespace BillingMachine.Tests
             using (var standIn = new StandIn(Database))
             using (var form = Open(standIn))
             {
-                Assert.Equal(new[] { "Car", Bike }, form.vehicleComboBox.Items.Cast<string>());
+                Assert.Equal(new[] { "Car", CategoryWithoutDoors }, form.vehicleComboBox.Items.Cast<string>());
                 Assert.Equal(new[] { "Sultan", "Banshee", "Comet", "Elegy" }, form.customerNameTextBox.AutoCompleteCustomSource.Cast<string>());
             }
         }
@@ -74,7 +74,7 @@ namespace BillingMachine.Tests
             using (var standIn = new StandIn(Database))
             using (var form = Open(standIn, "Category", null, StringTable.NamesErrorMessage()))
             {
-                Assert.Equal(new[] { "Car", Bike }, form.vehicleComboBox.Items.Cast<string>());
+                Assert.Equal(new[] { "Car", CategoryWithoutDoors }, form.vehicleComboBox.Items.Cast<string>());
                 Assert.Equal(0, form.engineComboBox.SelectedIndex);
                 Assert.Equal(0, form.tyresComboBox.SelectedIndex);
             }
@@ -95,7 +95,7 @@ namespace BillingMachine.Tests
         }
 
         [Fact]
-        public void PickingACategoryEnablesTheListsAndBikesResetAndLockDoorsAndWindows()
+        public void PickingACategoryEnablesTheListsAndACategoryWithoutDoorsResetsAndLocksDoorsAndWindows()
         {
             using (var standIn = new StandIn(Database))
             using (var form = Open(standIn))
@@ -104,7 +104,7 @@ namespace BillingMachine.Tests
                 Assert.True(form.doorsComboBox.Enabled && form.windowsComboBox.Enabled && form.engineComboBox.Enabled);
                 Pick(form.doorsComboBox, "3");
                 Pick(form.windowsComboBox, "2");
-                Pick(form.vehicleComboBox, Bike);
+                Pick(form.vehicleComboBox, CategoryWithoutDoors);
                 Assert.False(form.doorsComboBox.Enabled || form.windowsComboBox.Enabled);
                 Assert.Equal(0, form.doorsComboBox.SelectedIndex + form.windowsComboBox.SelectedIndex);
                 Assert.True(form.engineComboBox.Enabled && form.bodyComboBox.Enabled && form.tyresComboBox.Enabled);
@@ -128,7 +128,7 @@ namespace BillingMachine.Tests
                 Assert.Equal((300 + 700 + 2 * 13 + 17 + 4 * 19).ToString(), form.totalTextBox.Text);
                 Assert.Equal(StringTable.RepairLevel3() + StringTable.EngineServiceSuffix() + StringTable.RepairLevel1() + StringTable.BodyServiceSuffix() + "2" + StringTable.DoorsServiceSuffix() +
                     "1" + StringTable.WindowsServiceSuffix() + "4" + StringTable.TyresServiceSuffix(), form.servicesTextBox.Text);
-                Pick(form.vehicleComboBox, Bike);
+                Pick(form.vehicleComboBox, CategoryWithoutDoors);
                 Click(form, StringTable.싴());
                 Assert.Equal((30 + 70 + 4 * 19).ToString(), form.totalTextBox.Text);
             }
@@ -141,7 +141,7 @@ namespace BillingMachine.Tests
             using (var form = Open(standIn))
             {
                 Fill(form);
-                Pick(form.vehicleComboBox, Bike);
+                Pick(form.vehicleComboBox, CategoryWithoutDoors);
                 Click(form, StringTable.싮());
                 Assert.All(new Control[] { form.customerNameTextBox, form.customerIdTextBox, form.plateTextBox, form.servicesTextBox },
                     box => Assert.Equal("", box.Text));
